@@ -13,6 +13,7 @@ namespace LORDELIX.Diagnose.Forms
     using DevExpress.XtraBars;
     using LORDELIX.DALCLS.Entity;
     using Janus.Windows.Common;
+    using MessageBoxAdv;
 
     public partial class FrmMain2 : Form
     {

@@ -2,6 +2,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Utilities.Classes;
+using MessageBoxAdv;
 
 namespace LORDELIX.Diagnose.Forms
 {
@@ -307,15 +308,17 @@ namespace LORDELIX.Diagnose.Forms
 
 
         /// <summary>
-        /// This list is modal, so it is shown with ShowDialog. This handler does not create a new
-        /// status window first; it reuses the objFrmStatus field set by an earlier command.
+        /// This list is modal, so it is shown with ShowDialog. The status window is shown only while
+        /// a new list is built, and closed before the list is shown.
         /// </summary>
         private void bcChonNhanVien_Click(object sender, Janus.Windows.Ribbon.CommandEventArgs e)
         {
             if (objFrmDSBacSi == null || objFrmDSBacSi.IsDisposed)
             {
+                objFrmStatus = new LORDELIX.PublicCLS.Forms.FrmStatus();
                 objFrmStatus.ShowForm();
                 objFrmDSBacSi = new Utilities.Executable.Forms.FrmDSBacSi(0);
+                objFrmStatus.Close();
             }
             // ShowDialog blocks until the list is closed. Activate then returns focus to the main
             // window.

@@ -46,14 +46,5 @@ namespace LORDELIX.Diagnose.Forms
             if (MdiChildren.GetLength(0) == 1)
             { pbCYVOVO.Visible = true; }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -26,6 +26,7 @@ namespace LORDELIX.Diagnose.Forms
     using Utilities.Executable.Forms;
     using Utilities.Executable.Forms.Diagnose;
     using Utilities.Forms.Subclinical.Diagnose;
+    using System = global::System;
 
     public partial class FrmMain2 : Form
     {
@@ -158,7 +159,6 @@ namespace LORDELIX.Diagnose.Forms
         private ButtonCommand bcCauHinhSieuAm;
         private ButtonCommand bcCauHinhNhuAnh;
         private ButtonCommand bcCauHinhMatDoXuong;
-        private IContainer components = null;
         private PictureBox pbCYVOVO;
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace LORDELIX.Diagnose.Forms
         private void loadCauHinhMay()
         {
             // Load module
-            LibraryApp.CauHinhMay objCauHinhMay = new CauHinhMay(FrmCauHinhMay.HopitalModule.Diagnose);
+            LibraryApp.CauHinhMay objCauHinhMay = new LibraryApp.CauHinhMay(FrmCauHinhMay.HopitalModule.Diagnose);
 
             // Lưu thông tin cấu hình máy
             ClsCauHinhMay.Module = objCauHinhMay.Module;

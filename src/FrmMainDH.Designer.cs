@@ -12,8 +12,15 @@ namespace LORDELIX.Diagnose.Forms
             rcMain.SelectedPage = this.rpDanhSach;
         }
 
+        private Utilities.Executable.Forms.FrmDSBacSi objFrmDSBacSi;
+
         private void barButtonItem13_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // Chọn nhân viên thực hiện: như lệnh chọn nhân viên chẩn đoán của FrmMain2.
+            if (objFrmDSBacSi == null || objFrmDSBacSi.IsDisposed)
+                objFrmDSBacSi = new Utilities.Executable.Forms.FrmDSBacSi(0);
+            objFrmDSBacSi.ShowDialog(this);
+            Activate();
         }
 
         /// <summary>
