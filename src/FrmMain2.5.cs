@@ -46,5 +46,28 @@ namespace LORDELIX.Diagnose.Forms
             if (MdiChildren.GetLength(0) == 1)
             { pbCYVOVO.Visible = true; }
         }
+
+        /// <summary>
+        /// A cancelled login disposes this window while it is being shown (dangNhap). The runtime's
+        /// follow-up on the disposed window is skipped, and the message loop is told to end: the
+        /// window is first taken off the loop, since a quit addressed to a destroyed window is lost.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            try
+            {
+                base.SetVisibleCore(value);
+            }
+            catch (ObjectDisposedException) when (this.IsDisposed)
+            {
+            }
+            if (this.IsDisposed)
+            {
+                object luong = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic)?.GetProperty("Current")?.GetValue(null);
+                ApplicationContext context = luong?.GetType().GetProperty("Context").GetValue(luong) as ApplicationContext;
+                if (context != null && context.MainForm == this) context.MainForm = null;
+                Application.ExitThread();
+            }
+        }
     }
 }

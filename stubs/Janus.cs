@@ -112,6 +112,7 @@ namespace Janus.Windows.Ribbon
             this.Height = 130;
             this.Controls.Add(this.tabs);
             this.Controls.Add(this.btnMenu);
+            this.btnMenu.ContextMenuStrip = this.menu;
             this.btnMenu.Click += (s, e) => this.menu.Show(this.btnMenu, new Point(0, this.btnMenu.Height));
             this.Tabs.Hook((s, e) => this.VeLai());
             this.ControlBoxMenu.LeftCommands.Hook((s, e) => this.VeLai());
@@ -129,10 +130,10 @@ namespace Janus.Windows.Ribbon
 
         private void VeLai()
         {
-            if (this.dangKhoiTao) return;
+            if (this.dangKhoiTao || this.IsDisposed) return;
             RibbonTab chon = this.tabs.SelectedTab?.Tag as RibbonTab;
             this.SuspendLayout();
-            this.tabs.TabPages.Clear();
+            foreach (TabPage cu in this.tabs.TabPages.Cast<TabPage>().ToList()) cu.Dispose();
             foreach (RibbonTab tab in this.Tabs.Where(t => t.Visible))
             {
                 TabPage trang = new TabPage(tab.Text) { Tag = tab, Enabled = tab.Enabled };
@@ -195,16 +196,18 @@ namespace Janus.Windows.Ribbon
 
         private void VeLai()
         {
+            if (this.IsDisposed) return;
             this.Ve(this.trai, this.LeftPanelCommands);
             this.Ve(this.phai, this.RightPanelCommands);
         }
 
         private void Ve(FlowLayoutPanel khung, IEnumerable<CommandBase> lenhs)
         {
-            khung.Controls.Clear();
+            foreach (Control cu in khung.Controls.Cast<Control>().ToList()) cu.Dispose();
             foreach (CommandBase lenh in lenhs.Where(c => c.Visible))
             {
-                Label o = new Label { Text = lenh.Text, Tag = lenh, AutoSize = false, Height = 20, Width = (lenh as StatusBarPanel)?.Width ?? 100 };
+                Button o = new Button { Text = lenh.Text, Tag = lenh, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Height = 22, Width = (lenh as StatusBarPanel)?.Width ?? 100 };
+                o.FlatAppearance.BorderSize = 0;
                 o.Click += (s, e) => lenh.RaiseClick();
                 khung.Controls.Add(o);
             }

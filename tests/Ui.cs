@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Janus.Windows.Ribbon;
+using MessageBoxAdv;
+
+namespace LORDELIX.Diagnose.Tests
+{
+    /// <summary>Chạy cửa sổ như Program: các bước chạy lần lượt trên luồng giao diện khi điều kiện của bước đúng.</summary>
+    public static class Ui
+    {
+        public class Buoc
+        {
+            public Func<bool> Khi;
+            public Action Lam;
+        }
+
+        /// <summary>Khi một cửa sổ kiểu T đang hiện (cửa sổ hộp thoại mới nhất).</summary>
+        public static Buoc Khi<T>(Action<T> lam) where T : Form
+        {
+            return new Buoc { Khi = () => MoiNhat() is T, Lam = () => lam((T)MoiNhat()) };
+        }
+
+        /// <summary>Khi không còn hộp thoại nào đang mở.</summary>
+        public static Buoc Luc(Action lam)
+        {
+            return new Buoc { Khi = () => !(MoiNhat()?.Modal ?? false) && Application.OpenForms.OfType<Form>().All(f => !(f is LORDELIX.PublicCLS.Forms.FrmStatus)), Lam = lam };
+        }
+
+        public static Form MoiNhat()
+        {
+            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is LORDELIX.PublicCLS.Forms.FrmStatus));
+        }
+
+        public static Buoc DangNhap(string taiKhoan, string matKhau)
+        {
+            return Khi<LibraryApp.FrmDangNhap>(f => { f.txtTaiKhoan.Text = taiKhoan; f.txtMatKhau.Text = matKhau; f.btnDongY.PerformClick(); });
+        }
+
+        public static Buoc TraLoi(bool co, Action<FrmMsgBox> xem = null)
+        {
+            return Khi<FrmMsgBox>(f => { xem?.Invoke(f); (co ? f.btnCo : f.btnKhong).PerformClick(); });
+        }
+
+        /// <summary>
+        /// Chạy form đến khi các bước xong, rồi đóng: trả lời Có mọi câu hỏi, hủy đăng nhập, đóng hộp thoại.
+        /// Lỗi trong một bước hoặc quá thời gian làm test hỏng.
+        /// </summary>
+        public static void Chay(Func<Form> tao, params Buoc[] buoc)
+        {
+            Exception loi = null;
+            int i = 0;
+            DateTime hetGio = DateTime.Now.AddSeconds(60);
+            Form main = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (DateTime.Now > hetGio && loi == null) { loi = new TimeoutException("Bước " + i + " không đến được; cửa sổ: " + MoiNhat()?.GetType().Name); i = buoc.Length; }
+                if (i < buoc.Length)
+                {
+                    if (!buoc[i].Khi()) return;
+                    Buoc b = buoc[i++];
+                    SynchronizationContext.Current.Post(_ => { try { b.Lam(); } catch (Exception ex) { if (loi == null) loi = ex; i = buoc.Length; } }, null);
+                    return;
+                }
+                Form f = MoiNhat();
+                if (f is FrmMsgBox hop) hop.btnCo.PerformClick();
+                else if (f is LibraryApp.FrmDangNhap dn) dn.btnHuy.PerformClick();
+                else if (f != null && f.Modal) f.Close();
+                else if (main != null && !main.IsDisposed && f == main) main.Close();
+                else if (DateTime.Now > hetGio.AddSeconds(10)) Application.ExitThread();
+            };
+            timer.Start();
+            try
+            {
+                main = tao();
+                Application.Run(main);
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            }
+            if (loi != null) throw new Exception("Lỗi trong bước chạy giao diện", loi);
+        }
+
+        /// <summary>Bấm lệnh của ribbon như người dùng: chọn tab chứa nút rồi bấm.</summary>
+        public static void Bam(Form main, string tenLenh)
+        {
+            Button nut = TatCa<Button>(main).FirstOrDefault(b => (b.Tag as CommandBase)?.Name == tenLenh);
+            if (nut == null) throw new InvalidOperationException("Không thấy lệnh " + tenLenh + " trên ribbon");
+            if (nut.Parent?.Parent?.Parent?.Parent is TabPage trang) ((TabControl)trang.Parent).SelectedTab = trang;
+            if (!nut.Enabled) throw new InvalidOperationException("Lệnh " + tenLenh + " đang bị khóa");
+            nut.PerformClick();
+        }
+
+        /// <summary>Bấm một mục của menu hệ thống (nút ≡ của ribbon).</summary>
+        public static void BamMenu(Form main, string tenLenh)
+        {
+            ToolStripItem muc = TatCa<Button>(main).Select(b => b.ContextMenuStrip).First(m => m != null).Items.Cast<ToolStripItem>()
+                .First(m => ((CommandBase)m.Tag).Name == tenLenh);
+            if (!muc.Enabled) throw new InvalidOperationException("Mục " + tenLenh + " đang bị khóa");
+            muc.PerformClick();
+        }
+
+        public static IEnumerable<T> TatCa<T>(Control goc) where T : Control
+        {
+            foreach (Control c in goc.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (T con in TatCa<T>(c)) yield return con;
+            }
+        }
+
+        public static CommandBase Lenh(Form main, string ten)
+        {
+            Ribbon ribbon = TatCa<Ribbon>(main).First();
+            return ribbon.Tabs.SelectMany(t => t.Groups).SelectMany(g => g.Commands).Concat(ribbon.ControlBoxMenu.LeftCommands).First(c => c.Name == ten);
+        }
+
+        public static RibbonTab Tab(Form main, string ten)
+        {
+            return TatCa<Ribbon>(main).First().Tabs.First(t => t.Name == ten);
+        }
+    }
+}
