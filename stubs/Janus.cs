@@ -271,7 +271,8 @@ namespace Janus.Windows.UI.Dock
                     Form con = a.Control as Form;
                     if (con == null) return;
                     this.MdiTabCreated?.Invoke(this, new MdiTabEventArgs(con));
-                    con.FormClosed += (s2, a2) => this.MdiTabClosed?.Invoke(this, new MdiTabClosedEventArgs(con));
+                    // Báo lúc thẻ đang đóng, khi cửa sổ con vẫn còn trong MdiChildren.
+                    con.FormClosing += (s2, a2) => { if (!a2.Cancel) this.MdiTabClosed?.Invoke(this, new MdiTabClosedEventArgs(con)); };
                 };
         }
 

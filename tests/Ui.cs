@@ -26,7 +26,13 @@ namespace LORDELIX.Diagnose.Tests
         /// <summary>Khi không còn hộp thoại nào đang mở.</summary>
         public static Buoc Luc(Action lam)
         {
-            return new Buoc { Khi = () => !(MoiNhat()?.Modal ?? false) && Application.OpenForms.OfType<Form>().All(f => !(f is LORDELIX.PublicCLS.Forms.FrmStatus)), Lam = lam };
+            return new Buoc { Khi = () => Application.OpenForms.Cast<Form>().All(f => !(f.Visible && f.Modal) && !(f is LORDELIX.PublicCLS.Forms.FrmStatus)), Lam = lam };
+        }
+
+        /// <summary>Khi không còn hộp thoại nào đang mở: làm việc trên cửa sổ chính.</summary>
+        public static Buoc Chinh(Action<Forms.FrmMain2> lam)
+        {
+            return Luc(() => lam(Application.OpenForms.OfType<Forms.FrmMain2>().First()));
         }
 
         public static Form MoiNhat()
@@ -52,12 +58,14 @@ namespace LORDELIX.Diagnose.Tests
         {
             Exception loi = null;
             int i = 0;
+            bool dangDong = false;
             DateTime hetGio = DateTime.Now.AddSeconds(60);
             Form main = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                if (DateTime.Now > hetGio && loi == null) { loi = new TimeoutException("Bước " + i + " không đến được; cửa sổ: " + MoiNhat()?.GetType().Name); i = buoc.Length; }
+                if (Environment.GetEnvironmentVariable("DBGUI") == "1") Console.Error.WriteLine("tick " + i + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Visible ? "+" : "-") + (x.Modal ? "M" : ""))));
+                if (DateTime.Now > hetGio && loi == null && i < buoc.Length) { loi = new TimeoutException("Bước " + i + " không đến được; cửa sổ: " + MoiNhat()?.GetType().Name + " " + (MoiNhat() as FrmMsgBox)?.lblNoiDung.Text); i = buoc.Length; }
                 if (i < buoc.Length)
                 {
                     if (!buoc[i].Khi()) return;
@@ -65,12 +73,19 @@ namespace LORDELIX.Diagnose.Tests
                     SynchronizationContext.Current.Post(_ => { try { b.Lam(); } catch (Exception ex) { if (loi == null) loi = ex; i = buoc.Length; } }, null);
                     return;
                 }
+                // Đóng: mọi việc gửi vào hàng đợi, vì hộp thoại mở trong lúc Tick chạy sẽ chặn Tick.
                 Form f = MoiNhat();
-                if (f is FrmMsgBox hop) hop.btnCo.PerformClick();
-                else if (f is LibraryApp.FrmDangNhap dn) dn.btnHuy.PerformClick();
-                else if (f != null && f.Modal) f.Close();
-                else if (main != null && !main.IsDisposed && f == main) main.Close();
-                else if (DateTime.Now > hetGio.AddSeconds(10)) Application.ExitThread();
+                Action dong = null;
+                if (f is FrmMsgBox hop) dong = () => hop.btnCo.PerformClick();
+                else if (f is LibraryApp.FrmDangNhap dn) dong = () => dn.btnHuy.PerformClick();
+                else if (f != null && f.Modal) dong = f.Close;
+                else if (main != null && !main.IsDisposed && main.Visible) dong = main.Close;
+                else if (DateTime.Now > hetGio.AddSeconds(10)) dong = () => { foreach (Form con in Application.OpenForms.Cast<Form>().Reverse().ToList()) con.Dispose(); };
+                if (dong != null && !dangDong)
+                {
+                    dangDong = true;
+                    SynchronizationContext.Current.Post(_ => { dangDong = false; try { dong(); } catch (Exception ex) { if (loi == null) loi = ex; } }, null);
+                }
             };
             timer.Start();
             try
@@ -124,6 +139,29 @@ namespace LORDELIX.Diagnose.Tests
         public static RibbonTab Tab(Form main, string ten)
         {
             return TatCa<Ribbon>(main).First().Tabs.First(t => t.Name == ten);
+        }
+    }
+}
+
+namespace LORDELIX.Diagnose.Tests
+{
+    using System.Linq;
+    using System.Windows.Forms;
+    using Janus.Windows.Ribbon;
+
+    public static class UiThem
+    {
+        /// <summary>Ô của thanh trạng thái.</summary>
+        public static CommandBase O(Form main, string ten)
+        {
+            RibbonStatusBar thanh = Ui.TatCa<RibbonStatusBar>(main).First();
+            return thanh.LeftPanelCommands.Concat(thanh.RightPanelCommands).First(c => c.Name == ten);
+        }
+
+        /// <summary>Bấm ô của thanh trạng thái.</summary>
+        public static void BamO(Form main, string ten)
+        {
+            Ui.TatCa<Button>(main).First(b => (b.Tag as CommandBase)?.Name == ten).PerformClick();
         }
     }
 }

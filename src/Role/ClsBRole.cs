@@ -28,11 +28,10 @@ namespace Role
                     muc.Value.Enabled = dong["quyen"].ToString() == "1";
         }
 
-        /// <summary>Bật hoặc tắt mọi tab và mọi lệnh của menu hệ thống.</summary>
+        /// <summary>Bật hoặc tắt mọi tab; menu hệ thống giữ nguyên để còn cấu hình được máy.</summary>
         public void Lock2Ribbon(Ribbon ribbon, bool flag)
         {
             foreach (RibbonTab tab in ribbon.Tabs) tab.Enabled = flag;
-            foreach (CommandBase lenh in ribbon.ControlBoxMenu.LeftCommands) lenh.Enabled = flag;
         }
     }
 }

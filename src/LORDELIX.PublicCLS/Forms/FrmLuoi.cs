@@ -25,7 +25,7 @@ namespace LORDELIX.PublicCLS.Forms
         public Button btnXem = new Button { Name = "btnXem", Text = "Xem", AutoSize = true };
         public Button btnXoa = new Button { Name = "btnXoa", Text = "Xóa dòng", AutoSize = true, Visible = false };
         public Button btnLuu = new Button { Name = "btnLuu", Text = "Lưu", AutoSize = true, Visible = false };
-        public DataGridView grdDuLieu = new DataGridView { Name = "grdDuLieu", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
+        public DataGridView grdDuLieu = new DataGridView { Name = "grdDuLieu", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
         public DataTable tblDuLieu;
         protected readonly ClsCommon objClsCommon = new ClsCommon();
         protected string taikhoan = "", tenmay = "";
@@ -109,6 +109,7 @@ namespace LORDELIX.PublicCLS.Forms
         {
             this.tblDuLieu = ClsDuLieu.LayBang(sql, thamSo);
             this.grdDuLieu.DataSource = this.tblDuLieu;
+            this.grdDuLieu.AutoResizeColumns();
         }
 
         /// <summary>Giá trị mặc định của cột cho dòng mới; cột bị ẩn khỏi lưới.</summary>
