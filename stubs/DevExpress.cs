@@ -146,7 +146,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (RibbonPageGroup nhom in page.Groups)
                 {
                     GroupBox hop = new GroupBox { Text = nhom.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, Height = 90 };
+                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, MaximumSize = new Size(0, 84) };
                     foreach (BarItem muc in nhom.ItemLinks) nut.Controls.Add(TaoNut(muc));
                     hop.Controls.Add(nut);
                     hang.Controls.Add(hop);

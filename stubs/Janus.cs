@@ -141,7 +141,7 @@ namespace Janus.Windows.Ribbon
                 foreach (RibbonGroup nhom in tab.Groups.Where(g => g.Visible))
                 {
                     GroupBox hop = new GroupBox { Text = nhom.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Enabled = nhom.Enabled };
-                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, Height = 80 };
+                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, MaximumSize = new Size(0, 84) };
                     foreach (CommandBase lenh in nhom.Commands.Where(c => c.Visible))
                         nut.Controls.Add(this.TaoNut(lenh));
                     hop.Controls.Add(nut);

@@ -152,7 +152,7 @@ namespace LORDELIX.Diagnose.Tests
                     f.tblDuLieu.Select("lenh = 'bcBatThuong'")[0]["Được dùng"] = false;
                     f.btnLuu.PerformClick();
                 }),
-                Ui.TraLoi(true));
+                Ui.DaLuu());
             Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT quyen FROM phanquyen WHERE manv = 'NV1' AND lenh = 'bcBatThuong'")));
             FrmMain2 main = null;
             Ui.Chay(() => main = new FrmMain2(), Ui.DangNhap("an", "1"), Ui.Luc(() =>

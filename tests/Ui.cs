@@ -45,6 +45,12 @@ namespace LORDELIX.Diagnose.Tests
             return Khi<LibraryApp.FrmDangNhap>(f => { f.txtTaiKhoan.Text = taiKhoan; f.txtMatKhau.Text = matKhau; f.btnDongY.PerformClick(); });
         }
 
+        /// <summary>Thông báo đã lưu của cửa sổ lưới.</summary>
+        public static Buoc DaLuu()
+        {
+            return TraLoi(true, f => Xunit.Assert.Equal("Đã lưu.", f.lblNoiDung.Text));
+        }
+
         public static Buoc TraLoi(bool co, Action<FrmMsgBox> xem = null)
         {
             return Khi<FrmMsgBox>(f => { xem?.Invoke(f); (co ? f.btnCo : f.btnKhong).PerformClick(); });

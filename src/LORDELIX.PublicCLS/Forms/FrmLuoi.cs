@@ -110,6 +110,7 @@ namespace LORDELIX.PublicCLS.Forms
             this.tblDuLieu = ClsDuLieu.LayBang(sql, thamSo);
             this.grdDuLieu.DataSource = this.tblDuLieu;
             this.grdDuLieu.AutoResizeColumns();
+            foreach (DataGridViewColumn cot in this.grdDuLieu.Columns) cot.Width = Math.Max(cot.Width, 100);
         }
 
         /// <summary>Giá trị mặc định của cột cho dòng mới; cột bị ẩn khỏi lưới.</summary>
@@ -128,9 +129,10 @@ namespace LORDELIX.PublicCLS.Forms
 
         private void XoaDongChon()
         {
-            foreach (DataGridViewRow dong in this.grdDuLieu.SelectedRows.Cast<DataGridViewRow>().Concat(
-                this.grdDuLieu.SelectedCells.Cast<DataGridViewCell>().Select(o => o.OwningRow)).Distinct().ToList())
-                if (!dong.IsNewRow) this.grdDuLieu.Rows.Remove(dong);
+            // Các dòng có ô đang chọn, và dòng hiện tại.
+            foreach (DataGridViewRow dong in this.grdDuLieu.SelectedCells.Cast<DataGridViewCell>().Select(o => o.OwningRow)
+                .Concat(new[] { this.grdDuLieu.CurrentRow }).Where(d => d != null).Distinct().ToList())
+                if (!dong.IsNewRow) (dong.DataBoundItem as DataRowView)?.Delete();
         }
 
         /// <summary>Lưu thay đổi; trả về nội dung ghi nhật ký.</summary>
@@ -171,6 +173,8 @@ namespace LORDELIX.PublicCLS.Forms
                         Func<object, string> p = v => { ts.Add(v); return "@p" + (ts.Count - 1); };
                         Func<string> dieuKien = () => string.Join(" AND ", khoa.Select(k => k + " = " + p(dong[k, DataRowVersion.Original])));
                         string sql;
+                        if (dong.RowState == DataRowState.Added && this.tblDuLieu.Columns.Cast<DataColumn>().All(c => dong[c].Equals(c.DefaultValue)))
+                            continue; // dòng trống để thêm mới của lưới
                         if (dong.RowState == DataRowState.Added)
                         {
                             var cot = this.tblDuLieu.Columns.Cast<DataColumn>().Where(c => dong[c] != DBNull.Value).ToList();
