@@ -75,7 +75,7 @@ namespace Utilities.Executable.Forms.Diagnose
             this.cboBatThuong.DataSource = ClsDuLieu.LayBang("SELECT NULL AS mabt, '' AS tenbt UNION ALL (SELECT mabt, tenbt FROM batthuong WHERE madv = @p0 ORDER BY tenbt)", madv);
             this.cboTrangThai.SelectedIndexChanged += (s, e) => this.TaiLai();
             this.grdDuLieu.SelectionChanged += (s, e) => this.hienKetQua();
-            this.cboBenhLy.SelectionChangeCommitted += (s, e) => this.dienMoTaMau();
+            this.cboBenhLy.SelectedIndexChanged += (s, e) => this.dienMoTaMau();
         }
 
         /// <summary>Dòng chỉ định đang chọn.</summary>
