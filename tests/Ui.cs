@@ -40,9 +40,15 @@ namespace LORDELIX.Diagnose.Tests
             return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is LORDELIX.PublicCLS.Forms.FrmStatus));
         }
 
-        public static Buoc DangNhap(string taiKhoan, string matKhau)
+        public static Buoc DangNhap(string taiKhoan, string matKhau, DateTime? ngayLV = null)
         {
-            return Khi<LibraryApp.FrmDangNhap>(f => { f.txtTaiKhoan.Text = taiKhoan; f.txtMatKhau.Text = matKhau; f.btnDongY.PerformClick(); });
+            return Khi<LibraryApp.FrmDangNhap>(f =>
+            {
+                f.txtTaiKhoan.Text = taiKhoan;
+                f.txtMatKhau.Text = matKhau;
+                if (ngayLV.HasValue) f.dtpNgayLV.Value = ngayLV.Value;
+                f.btnDongY.PerformClick();
+            });
         }
 
         /// <summary>Thông báo đã lưu của cửa sổ lưới.</summary>

@@ -43,8 +43,9 @@ namespace Statistics.Forms.Diagnose.Warehouse
             this.loai = loai;
             this.madv = madv;
             this.ngayLV = ngayLV;
+            DateTime dauThang = FrmBaoCao.DauThang(thangKT, namKT, ngayLV);
             this.DauTrang(tenSYT, tenBV, tendv);
-            this.KhoangNgay(FrmBaoCao.DauThang(thangKT, namKT, ngayLV), ngayLV);
+            this.KhoangNgay(dauThang, dauThang.AddMonths(1).AddDays(-1));
             this.ChoSua(taikhoan, tenmay);
         }
 
