@@ -25,18 +25,13 @@ namespace LORDELIX.Diagnose.Tests
             Db.Chay("INSERT INTO phimmacdinh (macls, maphim, soluong) VALUES ('XQ01', 'F1824', 2)");
         }
 
-        private static T Con<T>(FrmMain2 m) where T : Form { return (T)m.MdiChildren.Single(f => f.GetType() == typeof(T)); }
 
-        private static void ChayDaDangNhap(params Ui.Buoc[] buoc)
-        {
-            Ui.Chay(() => new FrmMain2(), new[] { Ui.DangNhap("admin", "admin") }.Concat(buoc).ToArray());
-        }
 
         [Fact]
         public void ChanDoan_ThieuCotChon_BaoCapNhatCauTruc_KhongMo()
         {
             string canhBao = null;
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcChanDoan")), Ui.TraLoi(true, f => canhBao = f.lblNoiDung.Text), Ui.Chinh(m => Assert.Empty(m.MdiChildren)));
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Ui.Bam(m, "bcChanDoan")), Ui.TraLoi(true, f => canhBao = f.lblNoiDung.Text), Ui.Chinh(m => Assert.Empty(m.MdiChildren)));
             Assert.Contains("[Cập nhật cấu trúc]", canhBao);
         }
 
@@ -44,7 +39,7 @@ namespace LORDELIX.Diagnose.Tests
         public void ChanDoan_ThamSoHomTruocSaiHoacQuaLon_BaoLoi_KhongMo()
         {
             string[] thongBao = new string[2];
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => { Db.Chay("UPDATE system SET giatri = 'abc' WHERE tents = 'ha.homtruoc'"); Ui.Bam(m, "bcChanDoan"); }),
                 Ui.TraLoi(true, f => thongBao[0] = f.lblNoiDung.Text),
                 Ui.Chinh(m => { Db.Chay("UPDATE system SET giatri = '31' WHERE tents = 'ha.homtruoc'"); Ui.Bam(m, "bcChanDoan"); }),
@@ -60,12 +55,12 @@ namespace LORDELIX.Diagnose.Tests
             Db.Chay("INSERT INTO benhly (mabl, tenbl, maloai) VALUES ('BL1', 'Viêm phổi', 'XQ')");
             Db.Chay("INSERT INTO motabenhly (mamt, tenmt, mabl, noidung, ketluan) VALUES ('M1', 'Mẫu viêm phổi', 'BL1', 'Đám mờ thùy dưới phổi phải.', 'Viêm phổi')");
             Db.Chay("INSERT INTO batthuong (mabt, tenbt, madv) VALUES ('BT1', 'Nốt mờ', 'K1')");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Chinh(m => { Db.Chay("UPDATE system SET giatri = '1' WHERE tents = 'ha.khophimxq'"); Ui.Bam(m, "bcChanDoan"); }),
                 Ui.Chinh(m =>
                 {
-                    FrmDanhSach f = Con<FrmDanhSach>(m);
+                    FrmDanhSach f = Ui.Con<FrmDanhSach>(m);
                     Assert.Equal(new[] { "BN1" }, f.tblDuLieu.Rows.Cast<DataRow>().Select(d => (string)d["Mã BN"]).ToArray());
                     f.grdDuLieu.CurrentCell = f.grdDuLieu.Rows[0].Cells["Họ tên"];
                     f.cboBenhLy.SelectedValue = "BL1";
@@ -77,7 +72,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.DaLuu(),
                 Ui.Chinh(m =>
                 {
-                    FrmDanhSach f = Con<FrmDanhSach>(m);
+                    FrmDanhSach f = Ui.Con<FrmDanhSach>(m);
                     Assert.Empty(f.tblDuLieu.Rows);
                     f.cboTrangThai.SelectedIndex = 1;
                     Assert.Equal("BN1", f.tblDuLieu.Rows[0]["Mã BN"]);
@@ -94,7 +89,7 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void ChonNhanVienChanDoan_NguoiDuocChonLaNguoiThucHien_KhoPhimTatThiKhongGhiPhim()
         {
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Chinh(m => Ui.Bam(m, "bcChonNhanVien")),
                 Ui.Khi<FrmDSBacSi>(f =>
@@ -105,7 +100,7 @@ namespace LORDELIX.Diagnose.Tests
                     f.btnDongY.PerformClick();
                 }),
                 Ui.Chinh(m => { Assert.Equal("BS1", ClsBacSiTruc.Manv); Ui.Bam(m, "bcChanDoan"); }),
-                Ui.Chinh(m => { FrmDanhSach f = Con<FrmDanhSach>(m); f.txtKetLuan.Text = "Bình thường"; f.btnLuu.PerformClick(); }),
+                Ui.Chinh(m => { FrmDanhSach f = Ui.Con<FrmDanhSach>(m); f.txtKetLuan.Text = "Bình thường"; f.btnLuu.PerformClick(); }),
                 Ui.DaLuu());
             Assert.Equal("BS1", Db.GiaTri("SELECT manvth FROM chidinhcls WHERE mabn = 'BN1'"));
             Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM sudungphim")));
@@ -116,25 +111,25 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.Chay("UPDATE chidinhcls SET dath = 1, manvth = 'ADMIN', madvth = 'K1', maphongth = 'P1', tenmay = 'M1', ngayth = now(), ketluan = 'Viêm phổi' WHERE mabn = 'BN1'");
             Db.Chay("INSERT INTO sudungphim (idcd, macls, maphim, soluong, ngay, loai) SELECT id, macls, 'F1824', 2, now(), 'XQ' FROM chidinhcls WHERE mabn = 'BN1'");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcHuyKetQua")),
                 Ui.Chinh(m =>
                 {
-                    FrmHuyKetQua f = Con<FrmHuyKetQua>(m);
+                    FrmHuyKetQua f = Ui.Con<FrmHuyKetQua>(m);
                     Assert.True(f.dtpNgay.Enabled);
                     Assert.Equal("BN1", f.tblDuLieu.Rows.Cast<DataRow>().Single()["Mã BN"]);
                     f.grdDuLieu.CurrentCell = f.grdDuLieu.Rows[0].Cells["Họ tên"];
                     f.btnHuy.PerformClick();
                 }),
                 Ui.TraLoi(true),
-                Ui.Chinh(m => Assert.Empty(Con<FrmHuyKetQua>(m).tblDuLieu.Rows)));
+                Ui.Chinh(m => Assert.Empty(Ui.Con<FrmHuyKetQua>(m).tblDuLieu.Rows)));
             DataRow cd = DataHelper.ClsDuLieu.LayBang("SELECT * FROM chidinhcls WHERE mabn = 'BN1'").Rows[0];
             Assert.Equal(0, Convert.ToInt32(cd["dath"]));
             Assert.Equal(DBNull.Value, cd["ketluan"]);
             Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM sudungphim")));
             Assert.Equal(1, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Hủy kết quả%'")));
             Ui.Chay(() => new FrmMain2(), Ui.DangNhap("binh", "1"), Ui.Chinh(m => Ui.Bam(m, "bcHuyKetQua")),
-                Ui.Chinh(m => Assert.False(Con<FrmHuyKetQua>(m).dtpNgay.Enabled)));
+                Ui.Chinh(m => Assert.False(Ui.Con<FrmHuyKetQua>(m).dtpNgay.Enabled)));
         }
 
         [Fact]
@@ -142,9 +137,9 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.Chay("INSERT INTO nhatky (ngay, module, taikhoan, noidung) VALUES (now() - interval '1 hour', '6', 'admin', 'cũ'), (now(), '6', 'admin', 'mới'), " +
                 "(now(), '3', 'admin', 'phân hệ khác'), (now() - interval '3 days', '6', 'admin', 'hôm trước')");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcNhatKy")),
-                Ui.Chinh(m => Assert.Equal(new[] { "mới", "cũ" }, Con<LibraryApp.FrmNhatKyThaoTac>(m).tblDuLieu.Rows.Cast<DataRow>().Select(d => (string)d["Nội dung"]).ToArray())));
+                Ui.Chinh(m => Assert.Equal(new[] { "mới", "cũ" }, Ui.Con<LibraryApp.FrmNhatKyThaoTac>(m).tblDuLieu.Rows.Cast<DataRow>().Select(d => (string)d["Nội dung"]).ToArray())));
         }
 
         [Fact]

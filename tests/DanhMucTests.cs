@@ -17,7 +17,6 @@ namespace LORDELIX.Diagnose.Tests
 
         private static int Dem(string sql, params object[] ts) { return Convert.ToInt32(Db.GiaTri(sql, ts)); }
 
-        private static T Con<T>(FrmMain2 m) where T : Form { return (T)m.MdiChildren.Single(f => f.GetType() == typeof(T)); }
 
         /// <summary>Thêm một dòng vào lưới của cửa sổ rồi bấm Lưu.</summary>
         private static void ThemVaLuu(FrmLuoi f, params object[] capGiaTri)
@@ -28,22 +27,18 @@ namespace LORDELIX.Diagnose.Tests
             f.btnLuu.PerformClick();
         }
 
-        private static void ChayDaDangNhap(params Ui.Buoc[] buoc)
-        {
-            Ui.Chay(() => new FrmMain2(), new[] { Ui.DangNhap("admin", "admin") }.Concat(buoc).ToArray());
-        }
 
         [Fact]
         public void BatThuong_ThemDongCuaKhoa_LuuVaGhiNhatKy_MoLaiKhongTaoCuaSoMoi()
         {
             Db.CauHinhMay("XQ");
             FrmBatThuong dau = null;
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcBatThuong")),
-                Ui.Chinh(m => { dau = Con<FrmBatThuong>(m); ThemVaLuu(dau, "mabt", "BT1", "tenbt", "Nốt mờ"); }),
+                Ui.Chinh(m => { dau = Ui.Con<FrmBatThuong>(m); ThemVaLuu(dau, "mabt", "BT1", "tenbt", "Nốt mờ"); }),
                 Ui.DaLuu(),
                 Ui.Chinh(m => { Assert.Equal(1, dau.tblDuLieu.Rows.Count); Ui.Bam(m, "bcDanhGia"); Ui.Bam(m, "bcBatThuong"); }),
-                Ui.Chinh(m => { Assert.Same(dau, Con<FrmBatThuong>(m)); Assert.Same(dau, m.ActiveMdiChild); }));
+                Ui.Chinh(m => { Assert.Same(dau, Ui.Con<FrmBatThuong>(m)); Assert.Same(dau, m.ActiveMdiChild); }));
             Assert.Equal("K1", Db.GiaTri("SELECT madv FROM batthuong WHERE mabt = 'BT1'"));
             Assert.Equal(1, Dem("SELECT count(*) FROM nhatky WHERE module = '6' AND taikhoan = 'admin' AND noidung LIKE '%thêm 1%batthuong'"));
         }
@@ -53,7 +48,7 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay();
             string thongBao = null;
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcBatThuong")), Ui.TraLoi(true, f => thongBao = f.lblNoiDung.Text),
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Ui.Bam(m, "bcBatThuong")), Ui.TraLoi(true, f => thongBao = f.lblNoiDung.Text),
                 Ui.Chinh(m => Assert.Empty(m.MdiChildren)));
             Assert.Contains("chưa được cấu hình", thongBao);
         }
@@ -63,11 +58,11 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Db.Chay("INSERT INTO danhgia VALUES ('D1', 'Tốt'), ('D2', 'Xấu')");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcDanhGia")),
                 Ui.Chinh(m =>
                 {
-                    FrmDanhGia f = Con<FrmDanhGia>(m);
+                    FrmDanhGia f = Ui.Con<FrmDanhGia>(m);
                     f.tblDuLieu.Select("madg = 'D1'")[0]["tendg"] = "Bình thường";
                     f.grdDuLieu.CurrentCell = f.grdDuLieu.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["madg"].Value == "D2").Cells[0];
                     f.btnXoa.PerformClick();
@@ -82,10 +77,10 @@ namespace LORDELIX.Diagnose.Tests
         public void BiRads_SauCapNhatCauTruc_ThemDong()
         {
             Db.CauHinhMay("XQ");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Chinh(m => Ui.Bam(m, "bcBiRads")),
-                Ui.Chinh(m => ThemVaLuu(Con<FrmBiRads>(m), "ma", "4A", "ten", "Nghi ngờ thấp")),
+                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmBiRads>(m), "ma", "4A", "ten", "Nghi ngờ thấp")),
                 Ui.DaLuu());
             Assert.Equal("Nghi ngờ thấp", Db.GiaTri("SELECT ten FROM birads WHERE ma = '4A'"));
         }
@@ -95,11 +90,11 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             string canhBao = null;
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcBenhLy")),
                 Ui.Chinh(m =>
                 {
-                    FrmBenhLy f = Con<FrmBenhLy>(m);
+                    FrmBenhLy f = Ui.Con<FrmBenhLy>(m);
                     Assert.IsNotType<FrmBenhLy2>(f);
                     Assert.False(f.tblDuLieu.Columns.Contains("mota"));
                     ThemVaLuu(f, "mabl", "BL1", "tenbl", "Viêm phổi", "maloai", "XQ");
@@ -108,7 +103,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Chinh(m => { Db.Chay("UPDATE system SET giatri = '0' WHERE tents = 'ha.sudungmotabenhly'"); Ui.Bam(m, "bcBenhLy"); }),
                 Ui.Chinh(m =>
                 {
-                    FrmBenhLy2 f = Con<FrmBenhLy2>(m);
+                    FrmBenhLy2 f = Ui.Con<FrmBenhLy2>(m);
                     f.tblDuLieu.Rows[0]["ketluan"] = "Viêm phổi thùy dưới";
                     f.btnLuu.PerformClick();
                 }),
@@ -125,12 +120,12 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Db.Chay("INSERT INTO motabenhly (mamt, tenmt, tmh) VALUES ('M1', 'Phổi', 0), ('T1', 'Xoang', 1)");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => { Ui.Bam(m, "bcMoTaBenhLy"); Ui.Bam(m, "bcMoTaBenhLyTMH"); }),
                 Ui.Chinh(m =>
                 {
-                    Assert.Equal("M1", Con<FrmMoTaBenhLy>(m).tblDuLieu.Rows.Cast<DataRow>().Single()["mamt"]);
-                    FrmMoTaBenhLyTMH tmh = Con<FrmMoTaBenhLyTMH>(m);
+                    Assert.Equal("M1", Ui.Con<FrmMoTaBenhLy>(m).tblDuLieu.Rows.Cast<DataRow>().Single()["mamt"]);
+                    FrmMoTaBenhLyTMH tmh = Ui.Con<FrmMoTaBenhLyTMH>(m);
                     Assert.Equal("T1", tmh.tblDuLieu.Rows.Cast<DataRow>().Single()["mamt"]);
                     ThemVaLuu(tmh, "mamt", "T2", "tenmt", "Họng", "noidung", "Niêm mạc hồng");
                 }),
@@ -152,8 +147,8 @@ namespace LORDELIX.Diagnose.Tests
         public void ChiTietMoTaBenhLy_ThemDong()
         {
             Db.CauHinhMay("XQ");
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcChiTietMoTaBenhLy")),
-                Ui.Chinh(m => ThemVaLuu(Con<FrmChiTietMTBL>(m), "mamt", "M1", "stt", 1, "noidung", "Bờ đều")),
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Ui.Bam(m, "bcChiTietMoTaBenhLy")),
+                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmChiTietMTBL>(m), "mamt", "M1", "stt", 1, "noidung", "Bờ đều")),
                 Ui.DaLuu());
             Assert.Equal("Bờ đều", Db.GiaTri("SELECT noidung FROM chitietmtbl WHERE mamt = 'M1'"));
         }
@@ -162,12 +157,12 @@ namespace LORDELIX.Diagnose.Tests
         public void CauHinhCLS_ThemLoaiChoMayNay_ChucNangKhacThayCauHinh()
         {
             Db.CauHinhMay();
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcCauHinhCLS")),
-                Ui.Chinh(m => ThemVaLuu(Con<FrmCauHinhCLS>(m), "maloai", "XQ")),
+                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmCauHinhCLS>(m), "maloai", "XQ")),
                 Ui.DaLuu(),
                 Ui.Chinh(m => Ui.Bam(m, "bcBatThuong")),
-                Ui.Chinh(m => Con<FrmBatThuong>(m)));
+                Ui.Chinh(m => Ui.Con<FrmBatThuong>(m)));
             Assert.Equal(1, Dem("SELECT count(*) FROM cauhinhcls WHERE madv = 'K1' AND maphong = 'P1' AND tenmay = 'M1' AND maloai = 'XQ'"));
         }
 
@@ -176,12 +171,12 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Db.Chay("INSERT INTO nhanvien (manv, holot, ten, taikhoan, matkhau, nhom) VALUES ('NV1', 'Lê', 'An', 'an', md5('1'), 'USER')");
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcCauHinhSieuAm")),
-                Ui.Chinh(m => ThemVaLuu(Con<FrmCauHinhSieuAm>(m), "nhom", 3, "ma", "EF", "ten", "Phân suất tống máu", "donvitinh", "%")),
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Ui.Bam(m, "bcCauHinhSieuAm")),
+                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmCauHinhSieuAm>(m), "nhom", 3, "ma", "EF", "ten", "Phân suất tống máu", "donvitinh", "%")),
                 Ui.DaLuu());
             Assert.Equal("%", Db.GiaTri("SELECT donvitinh FROM cauhinhsatim WHERE ma = 'EF'"));
             Ui.Chay(() => new FrmMain2(), Ui.DangNhap("an", "1"), Ui.Chinh(m => Ui.Bam(m, "bcCauHinhSieuAm")),
-                Ui.Chinh(m => { FrmCauHinhSieuAm f = Con<FrmCauHinhSieuAm>(m); Assert.False(f.btnLuu.Visible); Assert.True(f.grdDuLieu.ReadOnly); Assert.True(f.tblDuLieu.Rows.Count >= 4); }));
+                Ui.Chinh(m => { FrmCauHinhSieuAm f = Ui.Con<FrmCauHinhSieuAm>(m); Assert.False(f.btnLuu.Visible); Assert.True(f.grdDuLieu.ReadOnly); Assert.True(f.tblDuLieu.Rows.Count >= 4); }));
         }
 
         [Fact]
@@ -189,7 +184,7 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Db.Chay("INSERT INTO cauhinhxq (loai, ma, ten) VALUES (1, 'A', 'Nhũ ảnh'), (2, 'B', 'Mật độ xương')");
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => { Ui.Bam(m, "bcCauHinhNhuAnh"); Ui.Bam(m, "bcCauHinhMatDoXuong"); }),
                 Ui.Chinh(m =>
                 {
@@ -207,9 +202,9 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             string thongBao = null;
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcPhimXQuangMacDinh")),
-                Ui.Chinh(m => ThemVaLuu(Con<FrmCauHinhPhimXQuang>(m), "macls", "XQ01", "maphim", "F1824", "soluong", 2m)),
+                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmCauHinhPhimXQuang>(m), "macls", "XQ01", "maphim", "F1824", "soluong", 2m)),
                 Ui.DaLuu(),
                 Ui.Chinh(m => Ui.Bam(m, "bcChupCTMacDinh")),
                 Ui.TraLoi(true, f => thongBao = f.lblNoiDung.Text));

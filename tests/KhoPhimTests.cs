@@ -26,23 +26,18 @@ namespace LORDELIX.Diagnose.Tests
             Db.Chay("INSERT INTO sudungphim (idcd, macls, maphim, soluong, ngay, loai) VALUES (1, 'XQ01', 'F1', 3, '2026-11-12 09:00', 'XQ')");
         }
 
-        private static T Con<T>(FrmMain2 m) where T : Form { return (T)m.MdiChildren.Single(f => f.GetType() == typeof(T)); }
 
-        private static void ChayDaDangNhap(params Ui.Buoc[] buoc)
-        {
-            Ui.Chay(() => new FrmMain2(), new[] { Ui.DangNhap("admin", "admin", NgayLV) }.Concat(buoc).ToArray());
-        }
 
         private static DataRow Phim(DataTable bang) { return bang.Select("[Mã phim] = 'F1'").Single(); }
 
         [Fact]
         public void NhapKhoVaXuatDieuVe_PhieuCuaThangLamViec_ThemDong()
         {
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(NgayLV,
                 Ui.Chinh(m => { Ui.Bam(m, "bcNhapKho"); Ui.Bam(m, "bcXuatDieuVe"); }),
                 Ui.Chinh(m =>
                 {
-                    FrmNhapKho nhap = Con<FrmNhapKho>(m);
+                    FrmNhapKho nhap = Ui.Con<FrmNhapKho>(m);
                     Assert.Equal(2, nhap.tblDuLieu.Rows.Count);
                     DataRow dong = nhap.tblDuLieu.NewRow();
                     dong["maphim"] = "F2"; dong["tenphim"] = "Phim 24x30"; dong["dvt"] = "Tấm"; dong["soluong"] = 50m;
@@ -52,7 +47,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.DaLuu(),
                 Ui.Chinh(m =>
                 {
-                    FrmXuatDieuVe xuat = Con<FrmXuatDieuVe>(m);
+                    FrmXuatDieuVe xuat = Ui.Con<FrmXuatDieuVe>(m);
                     Assert.Equal(2m, xuat.tblDuLieu.Rows.Cast<DataRow>().Single()["soluong"]);
                     DataRow dong = xuat.tblDuLieu.NewRow();
                     dong["maphim"] = "F2"; dong["soluong"] = 5m;
@@ -67,17 +62,17 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void TonKho_TonDauThangCongNhapTruXuatVaSuDung()
         {
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcTonKhoXQuang")),
-                Ui.Chinh(m => Assert.Equal(12m, Phim(Con<FrmTonKho>(m).tblDuLieu)["Tồn kho"])));
+            Ui.ChayDaDangNhap(NgayLV, Ui.Chinh(m => Ui.Bam(m, "bcTonKhoXQuang")),
+                Ui.Chinh(m => Assert.Equal(12m, Phim(Ui.Con<FrmTonKho>(m).tblDuLieu)["Tồn kho"])));
         }
 
         [Fact]
         public void NhapXuatTon_TonDauGomPhatSinhTruocKhoangNgay()
         {
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcNhapXuatTon")),
+            Ui.ChayDaDangNhap(NgayLV, Ui.Chinh(m => Ui.Bam(m, "bcNhapXuatTon")),
                 Ui.Chinh(m =>
                 {
-                    FrmNhapXuatTon f = Con<FrmNhapXuatTon>(m);
+                    FrmNhapXuatTon f = Ui.Con<FrmNhapXuatTon>(m);
                     f.dtpTuNgay.Value = new DateTime(2026, 11, 6);
                     f.btnXem.PerformClick();
                     DataRow d = Phim(f.tblDuLieu);
@@ -88,10 +83,10 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void TheKho_PhatSinhCuTruoc_TonSauMoiLan()
         {
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcTheKho")),
+            Ui.ChayDaDangNhap(NgayLV, Ui.Chinh(m => Ui.Bam(m, "bcTheKho")),
                 Ui.Chinh(m =>
                 {
-                    FrmTheKho f = Con<FrmTheKho>(m);
+                    FrmTheKho f = Ui.Con<FrmTheKho>(m);
                     f.cboPhim.SelectedValue = "F1";
                     f.dtpDenNgay.Value = new DateTime(2026, 11, 30);
                     f.btnXem.PerformClick();
@@ -102,7 +97,7 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void CatChuyenTonKho_TonCuoiThangThanhTonDauThangSau_ChayLaiKhongCongDon()
         {
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(NgayLV,
                 Ui.Chinh(m => Ui.Bam(m, "bcCatChuyenTonKho")),
                 Ui.Khi<FrmCatChuyenTonKho>(f => f.btnThucHien.PerformClick()),
                 Ui.TraLoi(true),
@@ -117,7 +112,7 @@ namespace LORDELIX.Diagnose.Tests
         public void PhieuDuTru_DongCuaKhoaChoKhoCapPhat_KhoaKhongCoKhoThiCanhBao()
         {
             string canhBao = null;
-            ChayDaDangNhap(
+            Ui.ChayDaDangNhap(NgayLV,
                 Ui.Chinh(m => Ui.Bam(m, "bcDuTruThuoc")),
                 Ui.Chinh(m =>
                 {
@@ -138,7 +133,7 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void DuTruPhimXQuang_MoPhieuDuTru()
         {
-            ChayDaDangNhap(Ui.Chinh(m => Ui.Bam(m, "bcDuTruXQuang")), Ui.Chinh(m => Assert.IsType<FrmPhieuDuTru>(m.MdiChildren.Single())));
+            Ui.ChayDaDangNhap(NgayLV, Ui.Chinh(m => Ui.Bam(m, "bcDuTruXQuang")), Ui.Chinh(m => Assert.IsType<FrmPhieuDuTru>(m.MdiChildren.Single())));
         }
     }
 }

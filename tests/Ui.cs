@@ -76,7 +76,6 @@ namespace LORDELIX.Diagnose.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                if (Environment.GetEnvironmentVariable("DBGUI") == "1") Console.Error.WriteLine("tick " + i + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Visible ? "+" : "-") + (x.Modal ? "M" : ""))));
                 if (DateTime.Now > hetGio && loi == null && i < buoc.Length) { loi = new TimeoutException("Bước " + i + " không đến được; cửa sổ: " + MoiNhat()?.GetType().Name + " " + (MoiNhat() as FrmMsgBox)?.lblNoiDung.Text); i = buoc.Length; }
                 if (i < buoc.Length)
                 {
@@ -112,6 +111,18 @@ namespace LORDELIX.Diagnose.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             }
             if (loi != null) throw new Exception("Lỗi trong bước chạy giao diện", loi);
+        }
+
+        /// <summary>Chạy FrmMain2 như Program, đăng nhập admin (ngày làm việc đã cho, mặc định hôm nay) rồi làm các bước.</summary>
+        public static void ChayDaDangNhap(DateTime? ngayLV, params Buoc[] buoc)
+        {
+            Chay(() => new Forms.FrmMain2(), new[] { DangNhap("admin", "admin", ngayLV) }.Concat(buoc).ToArray());
+        }
+
+        /// <summary>Cửa sổ con (đúng kiểu) của cửa sổ chính.</summary>
+        public static T Con<T>(Form main) where T : Form
+        {
+            return (T)main.MdiChildren.Single(f => f.GetType() == typeof(T));
         }
 
         /// <summary>Bấm lệnh của ribbon như người dùng: chọn tab chứa nút rồi bấm.</summary>
