@@ -110,7 +110,11 @@ namespace LORDELIX.PublicCLS.Forms
             this.tblDuLieu = ClsDuLieu.LayBang(sql, thamSo);
             this.grdDuLieu.DataSource = this.tblDuLieu;
             this.grdDuLieu.AutoResizeColumns();
-            foreach (DataGridViewColumn cot in this.grdDuLieu.Columns) cot.Width = Math.Max(cot.Width, 100);
+            foreach (DataGridViewColumn cot in this.grdDuLieu.Columns)
+            {
+                cot.Width = Math.Max(cot.Width, 100);
+                if (cot.ValueType == typeof(DateTime)) cot.DefaultCellStyle.Format = "dd/MM/yyyy HH:mm";
+            }
         }
 
         /// <summary>Giá trị mặc định của cột cho dòng mới; cột bị ẩn khỏi lưới.</summary>

@@ -48,7 +48,7 @@ namespace Utilities.Executable.Forms.Diagnose
             this.grdDuLieu.MultiSelect = false;
 
             // Vùng nhập kết quả
-            TableLayoutPanel ketQua = new TableLayoutPanel { Dock = DockStyle.Bottom, Height = 220, ColumnCount = 2 };
+            TableLayoutPanel ketQua = new TableLayoutPanel { Dock = DockStyle.Bottom, Height = 200, ColumnCount = 2 };
             ketQua.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90));
             ketQua.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             ketQua.RowStyles.Add(new RowStyle(SizeType.Absolute, 32));
@@ -65,7 +65,6 @@ namespace Utilities.Executable.Forms.Diagnose
             batThuong.Controls.AddRange(new Control[] { this.chkBatThuong, this.cboBatThuong });
             ketQua.Controls.Add(batThuong, 1, 3);
             this.Controls.Add(ketQua);
-            this.Size = new System.Drawing.Size(1000, 680);
 
             this.cboBenhLy.DisplayMember = "tenbl";
             this.cboBenhLy.ValueMember = "mabl";
