@@ -15,6 +15,7 @@ namespace Janus.Windows.Common
 
 namespace Janus.Windows.UI
 {
+    // FrmMain2 imports this namespace; the program uses nothing of it directly.
     public enum InheritableBoolean { Default, True, False }
 }
 
