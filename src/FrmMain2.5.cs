@@ -48,9 +48,8 @@ namespace LORDELIX.Diagnose.Forms
         }
 
         /// <summary>
-        /// A cancelled login disposes this window while it is being shown (dangNhap). The runtime's
-        /// follow-up on the disposed window is skipped, and the message loop is told to end: the
-        /// window is first taken off the loop, since a quit addressed to a destroyed window is lost.
+        /// A cancelled login disposes this window while it is being shown (dangNhap); the runtime's
+        /// follow-up on the disposed window is skipped and the program ends.
         /// </summary>
         protected override void SetVisibleCore(bool value)
         {
@@ -63,11 +62,33 @@ namespace LORDELIX.Diagnose.Forms
             }
             if (this.IsDisposed)
             {
-                object luong = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic)?.GetProperty("Current")?.GetValue(null);
-                ApplicationContext context = luong?.GetType().GetProperty("Context").GetValue(luong) as ApplicationContext;
-                if (context != null && context.MainForm == this) context.MainForm = null;
-                Application.ExitThread();
+                this.ketThucVongLap();
             }
+        }
+
+        /// <summary>
+        /// Disposing this window (exit, cancelled login) ends the program.
+        /// </summary>
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            base.OnHandleDestroyed(e);
+            if (this.Disposing || this.IsDisposed)
+            {
+                this.ketThucVongLap();
+            }
+        }
+
+        /// <summary>
+        /// Ends the message loop whose main window this is. Mono addresses the quit message to the
+        /// loop's main window, and one addressed to a destroyed window is lost, so this window is
+        /// taken off the loop first.
+        /// </summary>
+        private void ketThucVongLap()
+        {
+            object luong = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic)?.GetProperty("Current")?.GetValue(null);
+            ApplicationContext context = luong?.GetType().GetProperty("Context").GetValue(luong) as ApplicationContext;
+            if (context != null && context.MainForm == this) context.MainForm = null;
+            Application.ExitThread();
         }
     }
 }

@@ -91,7 +91,14 @@ namespace LORDELIX.Diagnose.Tests
                 else if (f is LibraryApp.FrmDangNhap dn) dong = () => dn.btnHuy.PerformClick();
                 else if (f != null && f.Modal) dong = f.Close;
                 else if (main != null && !main.IsDisposed && main.Visible) dong = main.Close;
-                else if (DateTime.Now > hetGio.AddSeconds(10)) dong = () => { foreach (Form con in Application.OpenForms.Cast<Form>().Reverse().ToList()) con.Dispose(); };
+                else if (DateTime.Now > hetGio.AddSeconds(10)) dong = () =>
+                {
+                    // Quá hạn: đóng tất cả và dừng vòng lặp (Mono gửi lệnh thoát tới cửa sổ chính của vòng lặp).
+                    foreach (Form con in Application.OpenForms.Cast<Form>().Reverse().ToList()) con.Dispose();
+                    object luong = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic)?.GetProperty("Current")?.GetValue(null);
+                    if (luong?.GetType().GetProperty("Context").GetValue(luong) is ApplicationContext ngu) ngu.MainForm = null;
+                    Application.ExitThread();
+                };
                 if (dong != null && !dangDong)
                 {
                     dangDong = true;
@@ -101,6 +108,8 @@ namespace LORDELIX.Diagnose.Tests
             timer.Start();
             try
             {
+                // Bỏ lệnh thoát còn lại của lần chạy trước trên luồng này (chương trình thật chỉ có một vòng lặp).
+                Application.DoEvents();
                 main = tao();
                 Application.Run(main);
             }
