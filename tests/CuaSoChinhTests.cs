@@ -35,8 +35,8 @@ namespace LORDELIX.Diagnose.Tests
                     Assert.Equal("ADMIN", ClsDangNhap.Manv);
                     Assert.True(ClsDangNhap.QuyenAdmin && ClsDangNhap.QuyenUserInAdminGroup && ClsDangNhap.DuocKham);
                     Assert.Equal(DateTime.Today.ToString("MM/yyyy"), ClsDangNhap.ThangLV);
-                    Assert.Equal("Ngày : " + DateTime.Today.ToString("dd/MM/yyyy") + " – Tháng : " + DateTime.Today.ToString("MM/yyyy"), UiThem.O(main, "sbpThangLV").Text);
-                    Assert.Equal("Quản Trị Hệ Thống", UiThem.O(main, "sbpUsername").Text);
+                    Assert.Equal("Ngày : " + DateTime.Today.ToString("dd/MM/yyyy") + " – Tháng : " + DateTime.Today.ToString("MM/yyyy"), Ui.O(main, "sbpThangLV").Text);
+                    Assert.Equal("Quản Trị Hệ Thống", Ui.O(main, "sbpUsername").Text);
                     Assert.Equal(1, Dem("SELECT count(*) FROM dmkhoql WHERE kho = '03' AND khoql = 'CT'"));
                     Assert.Equal(1, Dem("SELECT count(*) FROM lichtruc WHERE manv = 'ADMIN' AND tenmay = 'M1' AND ketthuc IS NULL"));
                     Assert.Equal("ADMIN", ClsBacSiTruc.Manv);
@@ -179,7 +179,7 @@ namespace LORDELIX.Diagnose.Tests
                     hoiLai = true;
                     Assert.Empty(main.MdiChildren);
                     Assert.Equal("", ClsBacSiTruc.Manv);
-                    Assert.Equal("", UiThem.O(main, "sbpUsername").Text);
+                    Assert.Equal("", Ui.O(main, "sbpUsername").Text);
                     Assert.Equal(0, Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
                     f.btnHuy.PerformClick();
                 }));
@@ -230,7 +230,7 @@ namespace LORDELIX.Diagnose.Tests
             string thongTin = null;
             Ui.Chay(() => new FrmMain2(),
                 Ui.DangNhap("admin", "admin"),
-                Ui.Chinh(m => UiThem.BamO(m, "sbpThongTin")),
+                Ui.Chinh(m => Ui.BamO(m, "sbpThongTin")),
                 Ui.Khi<LibraryApp.FrmBanQuyen4>(f => { thongTin = f.lblThongTin.Text; f.Close(); }));
             Assert.Contains(Application.ProductVersion, thongTin);
             Assert.Contains("***PHIÊN BẢN KHÔNG HỖ TRỢ***", thongTin);

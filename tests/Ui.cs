@@ -172,28 +172,18 @@ namespace LORDELIX.Diagnose.Tests
         {
             return TatCa<Ribbon>(main).First().Tabs.First(t => t.Name == ten);
         }
-    }
-}
 
-namespace LORDELIX.Diagnose.Tests
-{
-    using System.Linq;
-    using System.Windows.Forms;
-    using Janus.Windows.Ribbon;
-
-    public static class UiThem
-    {
         /// <summary>Ô của thanh trạng thái.</summary>
         public static CommandBase O(Form main, string ten)
         {
-            RibbonStatusBar thanh = Ui.TatCa<RibbonStatusBar>(main).First();
+            RibbonStatusBar thanh = TatCa<RibbonStatusBar>(main).First();
             return thanh.LeftPanelCommands.Concat(thanh.RightPanelCommands).First(c => c.Name == ten);
         }
 
         /// <summary>Bấm ô của thanh trạng thái.</summary>
         public static void BamO(Form main, string ten)
         {
-            Ui.TatCa<Button>(main).First(b => (b.Tag as CommandBase)?.Name == ten).PerformClick();
+            TatCa<Button>(main).First(b => (b.Tag as CommandBase)?.Name == ten).PerformClick();
         }
     }
 }
