@@ -135,7 +135,7 @@ namespace LORDELIX.Diagnose.Tests
         [Fact]
         public void NhatKyThaoTac_DongCuaPhanHeTrongNgay_MoiNhatTruoc()
         {
-            Db.Chay("INSERT INTO nhatky (ngay, module, taikhoan, noidung) VALUES (now() - interval '1 hour', '6', 'admin', 'cũ'), (now(), '6', 'admin', 'mới'), " +
+            Db.Chay("INSERT INTO nhatky (ngay, module, taikhoan, noidung) VALUES (current_date, '6', 'admin', 'cũ'), (current_date + interval '1 minute', '6', 'admin', 'mới'), " +
                 "(now(), '3', 'admin', 'phân hệ khác'), (now() - interval '3 days', '6', 'admin', 'hôm trước')");
             Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcNhatKy")),
