@@ -145,11 +145,7 @@ namespace DevExpress.XtraBars.Ribbon
                 FlowLayoutPanel hang = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
                 foreach (RibbonPageGroup nhom in page.Groups)
                 {
-                    GroupBox hop = new GroupBox { Text = nhom.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, MaximumSize = new Size(0, 84) };
-                    foreach (BarItem muc in nhom.ItemLinks) nut.Controls.Add(TaoNut(muc));
-                    hop.Controls.Add(nut);
-                    hang.Controls.Add(hop);
+                    hang.Controls.Add(new Stubs.HopNhom(nhom.Text, nhom.ItemLinks.Select(TaoNut).ToList()));
                 }
                 trang.Controls.Add(hang);
                 this.tabs.TabPages.Add(trang);

@@ -141,11 +141,8 @@ namespace Janus.Windows.Ribbon
                 FlowLayoutPanel hang = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
                 foreach (RibbonGroup nhom in tab.Groups.Where(g => g.Visible))
                 {
-                    GroupBox hop = new GroupBox { Text = nhom.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Enabled = nhom.Enabled };
-                    FlowLayoutPanel nut = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, MaximumSize = new Size(0, 84) };
-                    foreach (CommandBase lenh in nhom.Commands.Where(c => c.Visible))
-                        nut.Controls.Add(this.TaoNut(lenh));
-                    hop.Controls.Add(nut);
+                    GroupBox hop = new Stubs.HopNhom(nhom.Text, nhom.Commands.Where(c => c.Visible).Select(this.TaoNut).ToList());
+                    hop.Enabled = nhom.Enabled;
                     hang.Controls.Add(hop);
                 }
                 trang.Controls.Add(hang);
