@@ -39,12 +39,14 @@ namespace LORDELIX.Diagnose.Tests
                 {
                     FrmNhapKho nhap = Ui.Con<FrmNhapKho>(m);
                     Assert.Equal(2, nhap.tblDuLieu.Rows.Count);
-                    DataRow dong = nhap.tblDuLieu.NewRow();
-                    dong["maphim"] = "F2"; dong["tenphim"] = "Phim 24x30"; dong["dvt"] = "Tấm"; dong["soluong"] = 50m;
-                    nhap.tblDuLieu.Rows.Add(dong);
+                    Ui.GoDong(nhap, "F2", "Phim 24x30", "Tấm", "50");
+                    Ui.GoDong(nhap, "F3", "Phim 35x43", "Tấm", "20");
                     nhap.btnLuu.PerformClick();
                 }),
                 Ui.DaLuu(),
+                // Sau khi lưu, lưới hiện đúng các dòng đang có trong cơ sở dữ liệu.
+                Ui.Chinh(m => Assert.Equal(new object[] { "F1", "F2", "F3", "F1" },
+                    Ui.Con<FrmNhapKho>(m).grdDuLieu.Rows.Cast<DataGridViewRow>().Select(d => d.Cells["maphim"].Value).ToArray())),
                 Ui.Chinh(m =>
                 {
                     FrmXuatDieuVe xuat = Ui.Con<FrmXuatDieuVe>(m);
@@ -55,7 +57,8 @@ namespace LORDELIX.Diagnose.Tests
                     xuat.btnLuu.PerformClick();
                 }),
                 Ui.DaLuu());
-            Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F2' AND loai = 'N' AND madv = 'K1' AND taikhoan = 'admin'"));
+            Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F2' AND soluong = 50 AND loai = 'N' AND madv = 'K1' AND taikhoan = 'admin'"));
+            Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F3' AND tenphim = 'Phim 35x43' AND soluong = 20 AND loai = 'N' AND madv = 'K1'"));
             Assert.Equal(5m, Db.GiaTri("SELECT soluong FROM nhapxuat WHERE maphim = 'F2' AND loai = 'X'"));
         }
 

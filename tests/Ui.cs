@@ -51,6 +51,22 @@ namespace LORDELIX.Diagnose.Tests
             });
         }
 
+        /// <summary>Thêm một dòng như người dùng: bấm "Thêm dòng", gõ từng giá trị vào ô có con trỏ rồi sang ô hiện kế tiếp (như Tab).</summary>
+        public static void GoDong(LORDELIX.PublicCLS.Forms.FrmLuoi f, params string[] giaTri)
+        {
+            TatCa<Button>(f).First(b => b.Text == "Thêm dòng" && b.Visible).PerformClick();
+            DataGridView grd = f.grdDuLieu;
+            foreach (string g in giaTri)
+            {
+                grd.BeginEdit(true);
+                grd.EditingControl.Text = g;
+                grd.EndEdit();
+                DataGridViewColumn sau = grd.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DisplayIndex > grd.CurrentCell.OwningColumn.DisplayIndex)
+                    .OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (sau != null) grd.CurrentCell = grd.CurrentRow.Cells[sau.Index];
+            }
+        }
+
         /// <summary>Thông báo đã lưu của cửa sổ lưới.</summary>
         public static Buoc DaLuu()
         {

@@ -13,7 +13,7 @@ namespace LORDELIX.PublicCLS.Forms
 {
     /// <summary>
     /// Cửa sổ lưới dùng chung: đầu trang (đơn vị), vùng lọc (khoảng ngày, nút Xem), lưới dữ liệu và,
-    /// với cửa sổ cho sửa, các nút Xóa dòng / Lưu: mỗi lần lưu ghi một dòng nhật ký (module 6).
+    /// với cửa sổ cho sửa, các nút Thêm dòng / Xóa dòng / Lưu: mỗi lần lưu ghi một dòng nhật ký (module 6).
     /// </summary>
     public class FrmLuoi : Form
     {
@@ -23,6 +23,7 @@ namespace LORDELIX.PublicCLS.Forms
         public DateTimePicker dtpTuNgay = new DateTimePicker { Name = "dtpTuNgay", Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy", Width = 110 };
         public DateTimePicker dtpDenNgay = new DateTimePicker { Name = "dtpDenNgay", Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy", Width = 110 };
         public Button btnXem = new Button { Name = "btnXem", Text = "Xem", AutoSize = true };
+        public Button btnThem = new Button { Name = "btnThem", Text = "Thêm dòng", AutoSize = true, Visible = false };
         public Button btnXoa = new Button { Name = "btnXoa", Text = "Xóa dòng", AutoSize = true, Visible = false };
         public Button btnLuu = new Button { Name = "btnLuu", Text = "Lưu", AutoSize = true, Visible = false };
         public DataGridView grdDuLieu = new DataGridView { Name = "grdDuLieu", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
@@ -40,8 +41,9 @@ namespace LORDELIX.PublicCLS.Forms
             this.Controls.Add(this.pnlLoc);
             this.Controls.Add(this.lblDonVi);
             this.Controls.Add(this.lblTieuDe);
-            this.pnlLoc.Controls.AddRange(new Control[] { this.btnXem, this.btnXoa, this.btnLuu });
+            this.pnlLoc.Controls.AddRange(new Control[] { this.btnXem, this.btnThem, this.btnXoa, this.btnLuu });
             this.btnXem.Click += (s, e) => this.TaiLai();
+            this.btnThem.Click += (s, e) => this.ThemDong();
             this.btnXoa.Click += (s, e) => this.XoaDongChon();
             this.btnLuu.Click += (s, e) => this.BamLuu();
             this.Size = new Size(960, 560);
@@ -87,6 +89,9 @@ namespace LORDELIX.PublicCLS.Forms
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // Dòng thêm mới của chính lưới làm DataGridView của Mono hỏng: cửa sổ cho thêm dòng dùng nút Thêm dòng.
+            this.btnThem.Visible = this.grdDuLieu.AllowUserToAddRows;
+            this.grdDuLieu.AllowUserToAddRows = false;
             this.TaiLai();
         }
 
@@ -131,12 +136,23 @@ namespace LORDELIX.PublicCLS.Forms
                 if (this.grdDuLieu.Columns.Contains(cap[i])) this.grdDuLieu.Columns[cap[i]].HeaderText = cap[i + 1];
         }
 
+        /// <summary>Thêm một dòng với giá trị mặc định của cửa sổ và đặt con trỏ vào ô hiện đầu tiên chưa có giá trị.</summary>
+        private void ThemDong()
+        {
+            this.grdDuLieu.EndEdit();
+            DataRow moi = this.tblDuLieu.NewRow();
+            this.tblDuLieu.Rows.Add(moi);
+            DataGridViewRow dong = this.grdDuLieu.Rows.Cast<DataGridViewRow>().First(d => (d.DataBoundItem as DataRowView)?.Row == moi);
+            this.grdDuLieu.CurrentCell = dong.Cells.Cast<DataGridViewCell>().Where(o => o.Visible).OrderBy(o => o.Value != DBNull.Value).First();
+            this.grdDuLieu.Focus();
+        }
+
         private void XoaDongChon()
         {
             // Các dòng có ô đang chọn, và dòng hiện tại.
             foreach (DataGridViewRow dong in this.grdDuLieu.SelectedCells.Cast<DataGridViewCell>().Select(o => o.OwningRow)
                 .Concat(new[] { this.grdDuLieu.CurrentRow }).Where(d => d != null).Distinct().ToList())
-                if (!dong.IsNewRow) (dong.DataBoundItem as DataRowView)?.Delete();
+                (dong.DataBoundItem as DataRowView)?.Delete();
         }
 
         /// <summary>Lưu thay đổi; trả về nội dung ghi nhật ký.</summary>
@@ -178,7 +194,7 @@ namespace LORDELIX.PublicCLS.Forms
                         Func<string> dieuKien = () => string.Join(" AND ", khoa.Select(k => k + " = " + p(dong[k, DataRowVersion.Original])));
                         string sql;
                         if (dong.RowState == DataRowState.Added && this.tblDuLieu.Columns.Cast<DataColumn>().All(c => dong[c].Equals(c.DefaultValue)))
-                            continue; // dòng trống để thêm mới của lưới
+                            continue; // dòng đã thêm mà chưa nhập gì
                         if (dong.RowState == DataRowState.Added)
                         {
                             var cot = this.tblDuLieu.Columns.Cast<DataColumn>().Where(c => dong[c] != DBNull.Value).ToList();
