@@ -74,13 +74,19 @@ namespace LORDELIX.Diagnose.Tests
         }
 
         [Fact]
-        public void BiRads_SauCapNhatCauTruc_ThemDong()
+        public void BiRads_TruocCapNhatCauTrucBaoLoiKhongThemDong_SauCapNhatThemDong()
         {
             Db.CauHinhMay("XQ");
             Ui.ChayDaDangNhap(null,
-                Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Chinh(m => Ui.Bam(m, "bcBiRads")),
-                Ui.Chinh(m => ThemVaLuu(Ui.Con<FrmBiRads>(m), "ma", "4A", "ten", "Nghi ngờ thấp")),
+                Ui.TraLoi(true), // chưa có bảng birads: lỗi đọc dữ liệu
+                Ui.Chinh(m => { Ui.Con<FrmBiRads>(m).btnThem.PerformClick(); Ui.Bam(m, "bcCapNhatCauTruc"); }),
+                Ui.Chinh(m =>
+                {
+                    FrmBiRads f = Ui.Con<FrmBiRads>(m);
+                    f.btnXem.PerformClick();
+                    ThemVaLuu(f, "ma", "4A", "ten", "Nghi ngờ thấp");
+                }),
                 Ui.DaLuu());
             Assert.Equal("Nghi ngờ thấp", Db.GiaTri("SELECT ten FROM birads WHERE ma = '4A'"));
         }

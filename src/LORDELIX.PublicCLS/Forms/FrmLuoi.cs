@@ -139,6 +139,7 @@ namespace LORDELIX.PublicCLS.Forms
         /// <summary>Thêm một dòng với giá trị mặc định của cửa sổ và đặt con trỏ vào ô hiện đầu tiên chưa có giá trị.</summary>
         private void ThemDong()
         {
+            if (this.tblDuLieu == null) return; // chưa đọc được dữ liệu (lỗi đã báo)
             this.grdDuLieu.EndEdit();
             DataRow moi = this.tblDuLieu.NewRow();
             this.tblDuLieu.Rows.Add(moi);
