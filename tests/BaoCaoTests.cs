@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LORDELIX.Diagnose.Forms;
 using LORDELIX.PublicCLS.Forms;
 using Xunit;
 
@@ -33,7 +32,7 @@ namespace LORDELIX.Diagnose.Tests
         private static string[] Xem(string lenh, params string[] cot)
         {
             string[] ketQua = null;
-            Ui.Chay(() => new FrmMain2(), Ui.DangNhap("admin", "admin", NgayLV), Ui.Chinh(m => Ui.Bam(m, lenh)),
+            Ui.ChayDaDangNhap(NgayLV, Ui.Chinh(m => Ui.Bam(m, lenh)),
                 Ui.Chinh(m =>
                 {
                     FrmBaoCao f = (FrmBaoCao)m.MdiChildren.Single();
@@ -65,7 +64,7 @@ namespace LORDELIX.Diagnose.Tests
         public void SuDungPhim_XQuangVaCT_MoCungLuc_TheoLoai()
         {
             DataTable xq = null, ct = null;
-            Ui.Chay(() => new FrmMain2(), Ui.DangNhap("admin", "admin", NgayLV),
+            Ui.ChayDaDangNhap(NgayLV,
                 Ui.Chinh(m => { Ui.Bam(m, "bcSuDungPhimXQuang"); Ui.Bam(m, "bcSuDungPhimCT"); }),
                 Ui.Chinh(m => { xq = ((FrmBaoCao)m.MdiChildren[0]).tblDuLieu; ct = ((FrmBaoCao)m.MdiChildren[1]).tblDuLieu; }));
             Assert.Equal(new object[] { "F1", 2L, 3m }, new[] { xq.Rows[0]["Mã phim"], xq.Rows[0]["Số ca"], xq.Rows[0]["Số lượng"] });

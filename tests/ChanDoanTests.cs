@@ -83,7 +83,7 @@ namespace LORDELIX.Diagnose.Tests
             Assert.Equal("Viêm phổi", kq["ketluan"]);
             Assert.Equal("BT1", kq["mabt"]);
             Assert.Equal(2m, Db.GiaTri("SELECT sum(soluong) FROM sudungphim WHERE maphim = 'F1824' AND loai = 'XQ'"));
-            Assert.Equal(1, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Kết quả chỉ định%'")));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Kết quả chỉ định%'"));
         }
 
         [Fact]
@@ -103,7 +103,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Chinh(m => { FrmDanhSach f = Ui.Con<FrmDanhSach>(m); f.txtKetLuan.Text = "Bình thường"; f.btnLuu.PerformClick(); }),
                 Ui.DaLuu());
             Assert.Equal("BS1", Db.GiaTri("SELECT manvth FROM chidinhcls WHERE mabn = 'BN1'"));
-            Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM sudungphim")));
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM sudungphim"));
         }
 
         [Fact]
@@ -126,8 +126,8 @@ namespace LORDELIX.Diagnose.Tests
             DataRow cd = DataHelper.ClsDuLieu.LayBang("SELECT * FROM chidinhcls WHERE mabn = 'BN1'").Rows[0];
             Assert.Equal(0, Convert.ToInt32(cd["dath"]));
             Assert.Equal(DBNull.Value, cd["ketluan"]);
-            Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM sudungphim")));
-            Assert.Equal(1, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Hủy kết quả%'")));
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM sudungphim"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Hủy kết quả%'"));
             Ui.Chay(() => new FrmMain2(), Ui.DangNhap("binh", "1"), Ui.Chinh(m => Ui.Bam(m, "bcHuyKetQua")),
                 Ui.Chinh(m => Assert.False(Ui.Con<FrmHuyKetQua>(m).dtpNgay.Enabled)));
         }

@@ -15,8 +15,6 @@ namespace LORDELIX.Diagnose.Tests
     {
         public CuaSoChinhTests() { Db.LamMoi(); }
 
-        private static int Dem(string sql, params object[] ts) { return Convert.ToInt32(Db.GiaTri(sql, ts)); }
-
         [Fact]
         public void DangNhap_TaiKhoanRongHoacSaiMatKhau_BiTuChoi_DungThiDienPhien()
         {
@@ -37,8 +35,8 @@ namespace LORDELIX.Diagnose.Tests
                     Assert.Equal(DateTime.Today.ToString("MM/yyyy"), ClsDangNhap.ThangLV);
                     Assert.Equal("Ngày : " + DateTime.Today.ToString("dd/MM/yyyy") + " – Tháng : " + DateTime.Today.ToString("MM/yyyy"), Ui.O(main, "sbpThangLV").Text);
                     Assert.Equal("Quản Trị Hệ Thống", Ui.O(main, "sbpUsername").Text);
-                    Assert.Equal(1, Dem("SELECT count(*) FROM dmkhoql WHERE kho = '03' AND khoql = 'CT'"));
-                    Assert.Equal(1, Dem("SELECT count(*) FROM lichtruc WHERE manv = 'ADMIN' AND tenmay = 'M1' AND ketthuc IS NULL"));
+                    Assert.Equal(1, Db.Dem("SELECT count(*) FROM dmkhoql WHERE kho = '03' AND khoql = 'CT'"));
+                    Assert.Equal(1, Db.Dem("SELECT count(*) FROM lichtruc WHERE manv = 'ADMIN' AND tenmay = 'M1' AND ketthuc IS NULL"));
                     Assert.Equal("ADMIN", ClsBacSiTruc.Manv);
                     Assert.Equal("1", ClsDangNhap.haHomTruoc);
                     Assert.False(Ui.Tab(main, "rtKhoXQuang").Visible);
@@ -52,13 +50,12 @@ namespace LORDELIX.Diagnose.Tests
         public void DangNhap_LanHai_KhongThemThamSo_KhoPhimTheoThamSo()
         {
             Db.CauHinhMay("XQ");
-            Ui.Chay(() => new FrmMain2(), Ui.DangNhap("admin", "admin"), Ui.Luc(() => { }));
-            int soThamSo = Dem("SELECT count(*) FROM system");
+            Ui.ChayDaDangNhap(null, Ui.Luc(() => { }));
+            int soThamSo = Db.Dem("SELECT count(*) FROM system");
             Assert.True(soThamSo > 20);
             Db.Chay("UPDATE system SET giatri = '1' WHERE tents = 'ha.khophimxq'");
-            FrmMain2 main = null;
-            Ui.Chay(() => main = new FrmMain2(), Ui.DangNhap("admin", "admin"), Ui.Luc(() => Assert.True(Ui.Tab(main, "rtKhoXQuang").Visible)));
-            Assert.Equal(soThamSo, Dem("SELECT count(*) FROM system"));
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Assert.True(Ui.Tab(m, "rtKhoXQuang").Visible)));
+            Assert.Equal(soThamSo, Db.Dem("SELECT count(*) FROM system"));
         }
 
         [Fact]
@@ -78,7 +75,7 @@ namespace LORDELIX.Diagnose.Tests
                     Assert.False(Ui.Tab(main, "rtKhoXQuang").Visible);
                 }));
             Assert.Contains("Chưa cấu hình hệ thống", canhBao);
-            Assert.Equal(0, Dem("SELECT count(*) FROM lichtruc"));
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM lichtruc"));
         }
 
         [Fact]
@@ -107,7 +104,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Chinh(m => Ui.BamMenu(m, "dcCauHinhMay")),
                 Ui.Khi<LibraryApp.FrmCauHinhMay>(f => f.btnLuu.PerformClick()));
             Assert.Equal("M1", Db.GiaTri("SELECT tenmay FROM cauhinhmay WHERE tenmayw = @p0 AND module = 'DIAGNOSE'", Environment.MachineName));
-            Assert.Equal(1, Dem("SELECT count(*) FROM lichtruc WHERE manv = 'ADMIN' AND ketthuc IS NULL"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM lichtruc WHERE manv = 'ADMIN' AND ketthuc IS NULL"));
         }
 
         [Fact]
@@ -118,8 +115,7 @@ namespace LORDELIX.Diagnose.Tests
             try
             {
                 Db.CauHinhMay("XQ");
-                Ui.Chay(() => new FrmMain2(),
-                    Ui.DangNhap("admin", "admin"),
+                Ui.ChayDaDangNhap(null,
                     Ui.Chinh(m => Ui.BamMenu(m, "dcCauHinhDuLieu")),
                     Ui.Khi<LibraryApp.FrmCauHinh>(f =>
                     {
@@ -141,8 +137,7 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Db.Chay("INSERT INTO nhanvien (manv, holot, ten, taikhoan, matkhau, nhom, duockham) VALUES ('NV1', 'Lê', 'An', 'an', md5('1'), 'USER', 1)");
-            Ui.Chay(() => new FrmMain2(),
-                Ui.DangNhap("admin", "admin"),
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.BamMenu(m, "dcPhanQuyen")),
                 Ui.Luc(() =>
                 {
@@ -153,7 +148,7 @@ namespace LORDELIX.Diagnose.Tests
                     f.btnLuu.PerformClick();
                 }),
                 Ui.DaLuu());
-            Assert.Equal(0, Convert.ToInt32(Db.GiaTri("SELECT quyen FROM phanquyen WHERE manv = 'NV1' AND lenh = 'bcBatThuong'")));
+            Assert.Equal(0, Db.Dem("SELECT quyen FROM phanquyen WHERE manv = 'NV1' AND lenh = 'bcBatThuong'"));
             FrmMain2 main = null;
             Ui.Chay(() => main = new FrmMain2(), Ui.DangNhap("an", "1"), Ui.Luc(() =>
             {
@@ -180,7 +175,7 @@ namespace LORDELIX.Diagnose.Tests
                     Assert.Empty(main.MdiChildren);
                     Assert.Equal("", ClsBacSiTruc.Manv);
                     Assert.Equal("", Ui.O(main, "sbpUsername").Text);
-                    Assert.Equal(0, Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
+                    Assert.Equal(0, Db.Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
                     f.btnHuy.PerformClick();
                 }));
             Assert.True(hoiLai);
@@ -201,7 +196,7 @@ namespace LORDELIX.Diagnose.Tests
                 {
                     Assert.False(main.IsDisposed);
                     Assert.False(Directory.Exists(capture));
-                    Assert.Equal(0, Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
+                    Assert.Equal(0, Db.Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
                     main.Close();
                 }),
                 Ui.TraLoi(true));
@@ -212,15 +207,14 @@ namespace LORDELIX.Diagnose.Tests
         public void CapNhatCauTruc_ChayHaiLanKhongLoi()
         {
             Db.CauHinhMay("XQ");
-            Ui.Chay(() => new FrmMain2(),
-                Ui.DangNhap("admin", "admin"),
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Chinh(m => Ui.Bam(m, "bcCapNhatCauTruc")),
                 Ui.Luc(() => Assert.IsNotType<FrmMsgBox>(Ui.MoiNhat())));
             Assert.True(DataHelper.ClsDuLieu.CoCot("pshinhanh", "chon") && DataHelper.ClsDuLieu.CoCot("cauhinhcls", "test_cls"));
-            Assert.Equal(1, Dem("SELECT count(*) FROM loaicls WHERE maloai = 'MRI'"));
-            Assert.Equal(0, Dem("SELECT count(*) FROM information_schema.table_constraints WHERE table_name = 'psmotabenhly' AND constraint_type = 'FOREIGN KEY'"));
-            Assert.Equal(1, Dem("SELECT count(*) FROM information_schema.tables WHERE table_name = 'birads'"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM loaicls WHERE maloai = 'MRI'"));
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM information_schema.table_constraints WHERE table_name = 'psmotabenhly' AND constraint_type = 'FOREIGN KEY'"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM information_schema.tables WHERE table_name = 'birads'"));
         }
 
         [Fact]
@@ -228,8 +222,7 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             string thongTin = null;
-            Ui.Chay(() => new FrmMain2(),
-                Ui.DangNhap("admin", "admin"),
+            Ui.ChayDaDangNhap(null,
                 Ui.Chinh(m => Ui.BamO(m, "sbpThongTin")),
                 Ui.Khi<LibraryApp.FrmBanQuyen4>(f => { thongTin = f.lblThongTin.Text; f.Close(); }));
             Assert.Contains(Application.ProductVersion, thongTin);
@@ -242,7 +235,7 @@ namespace LORDELIX.Diagnose.Tests
         {
             Db.CauHinhMay("XQ");
             Func<Process[]> tim = () => Process.GetProcesses().Where(p => { try { return p.ProcessName.Contains("TeamViewerQS") || p.MainModule.FileName.Contains("mono") && File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("TeamViewerQS"); } catch { return false; } }).ToArray();
-            Ui.Chay(() => new FrmMain2(), Ui.DangNhap("admin", "admin"), Ui.Chinh(m => Ui.Bam(m, "bcRemote")));
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Ui.Bam(m, "bcRemote")));
             Process[] chay = tim();
             foreach (Process p in chay) p.Kill();
             Assert.NotEmpty(chay);

@@ -15,9 +15,6 @@ namespace LORDELIX.Diagnose.Tests
     {
         public DanhMucTests() { Db.LamMoi(); }
 
-        private static int Dem(string sql, params object[] ts) { return Convert.ToInt32(Db.GiaTri(sql, ts)); }
-
-
         /// <summary>Thêm một dòng vào lưới của cửa sổ rồi bấm Lưu.</summary>
         private static void ThemVaLuu(FrmLuoi f, params object[] capGiaTri)
         {
@@ -40,7 +37,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Chinh(m => { Assert.Equal(1, dau.tblDuLieu.Rows.Count); Ui.Bam(m, "bcDanhGia"); Ui.Bam(m, "bcBatThuong"); }),
                 Ui.Chinh(m => { Assert.Same(dau, Ui.Con<FrmBatThuong>(m)); Assert.Same(dau, m.ActiveMdiChild); }));
             Assert.Equal("K1", Db.GiaTri("SELECT madv FROM batthuong WHERE mabt = 'BT1'"));
-            Assert.Equal(1, Dem("SELECT count(*) FROM nhatky WHERE module = '6' AND taikhoan = 'admin' AND noidung LIKE '%thêm 1%batthuong'"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM nhatky WHERE module = '6' AND taikhoan = 'admin' AND noidung LIKE '%thêm 1%batthuong'"));
         }
 
         [Fact]
@@ -70,7 +67,7 @@ namespace LORDELIX.Diagnose.Tests
                 }),
                 Ui.DaLuu());
             Assert.Equal("Bình thường", Db.GiaTri("SELECT tendg FROM danhgia WHERE madg = 'D1'"));
-            Assert.Equal(0, Dem("SELECT count(*) FROM danhgia WHERE madg = 'D2'"));
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM danhgia WHERE madg = 'D2'"));
         }
 
         [Fact]
@@ -136,17 +133,16 @@ namespace LORDELIX.Diagnose.Tests
                     ThemVaLuu(tmh, "mamt", "T2", "tenmt", "Họng", "noidung", "Niêm mạc hồng");
                 }),
                 Ui.DaLuu());
-            Assert.Equal(1, Dem("SELECT tmh FROM motabenhly WHERE mamt = 'T2'"));
+            Assert.Equal(1, Db.Dem("SELECT tmh FROM motabenhly WHERE mamt = 'T2'"));
             Db.Chay("UPDATE system SET giatri = '2' WHERE tents = 'ha.sudungmotabenhly'");
-            FrmMain2 main = null;
-            Ui.Chay(() => main = new FrmMain2(), Ui.DangNhap("admin", "admin"), Ui.Luc(() =>
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m =>
             {
-                Assert.False(Ui.Lenh(main, "bcMoTaBenhLy").Visible);
-                Assert.True(Ui.Lenh(main, "bcMoTaBenhLyTMH").Visible);
-                Assert.False(Ui.Lenh(main, "bcChiTietMoTaBenhLy").Visible);
+                Assert.False(Ui.Lenh(m, "bcMoTaBenhLy").Visible);
+                Assert.True(Ui.Lenh(m, "bcMoTaBenhLyTMH").Visible);
+                Assert.False(Ui.Lenh(m, "bcChiTietMoTaBenhLy").Visible);
             }));
             Db.Chay("UPDATE system SET giatri = '0' WHERE tents = 'ha.sudungmotabenhly'");
-            Ui.Chay(() => main = new FrmMain2(), Ui.DangNhap("admin", "admin"), Ui.Luc(() => Assert.False(Ui.Lenh(main, "bcMoTaBenhLyTMH").Visible)));
+            Ui.ChayDaDangNhap(null, Ui.Chinh(m => Assert.False(Ui.Lenh(m, "bcMoTaBenhLyTMH").Visible)));
         }
 
         [Fact]
@@ -169,7 +165,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.DaLuu(),
                 Ui.Chinh(m => Ui.Bam(m, "bcBatThuong")),
                 Ui.Chinh(m => Ui.Con<FrmBatThuong>(m)));
-            Assert.Equal(1, Dem("SELECT count(*) FROM cauhinhcls WHERE madv = 'K1' AND maphong = 'P1' AND tenmay = 'M1' AND maloai = 'XQ'"));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM cauhinhcls WHERE madv = 'K1' AND maphong = 'P1' AND tenmay = 'M1' AND maloai = 'XQ'"));
         }
 
         [Fact]
@@ -200,7 +196,7 @@ namespace LORDELIX.Diagnose.Tests
                     ThemVaLuu(hai[1], "ma", "C", "ten", "T-score");
                 }),
                 Ui.DaLuu());
-            Assert.Equal(2, Dem("SELECT loai FROM cauhinhxq WHERE ma = 'C'"));
+            Assert.Equal(2, Db.Dem("SELECT loai FROM cauhinhxq WHERE ma = 'C'"));
         }
 
         [Fact]

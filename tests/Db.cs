@@ -26,6 +26,9 @@ namespace LORDELIX.Diagnose.Tests
 
         public static object GiaTri(string sql, params object[] thamSo) { return ClsDuLieu.LayGiaTri(sql, thamSo); }
 
+        /// <summary>Giá trị số (thường là count) của câu truy vấn.</summary>
+        public static int Dem(string sql, params object[] thamSo) { return Convert.ToInt32(GiaTri(sql, thamSo)); }
+
         public static void Chay(string sql, params object[] thamSo) { ClsDuLieu.ThucThi(sql, thamSo); }
     }
 }

@@ -108,7 +108,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Khi<FrmCatChuyenTonKho>(f => f.btnThucHien.PerformClick()),
                 Ui.TraLoi(true));
             Assert.Equal(16m, Db.GiaTri("SELECT sum(soluong) FROM tonkho WHERE thang = 12 AND nam = 2026 AND maphim = 'F1'"));
-            Assert.Equal(1, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM tonkho WHERE thang = 12 AND nam = 2026")));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM tonkho WHERE thang = 12 AND nam = 2026"));
         }
 
         [Fact]
@@ -129,7 +129,7 @@ namespace LORDELIX.Diagnose.Tests
                 Ui.Chinh(m => { m.MdiChildren.Single().Close(); Db.Chay("UPDATE donvi SET khocp = NULL WHERE madv = 'K1'"); Ui.Bam(m, "bcDuTruThuoc"); }),
                 Ui.TraLoi(true, f => canhBao = f.lblNoiDung.Text),
                 Ui.Chinh(m => Assert.Empty(m.MdiChildren)));
-            Assert.Equal(1, Convert.ToInt32(Db.GiaTri("SELECT count(*) FROM dutru WHERE madv = 'K1' AND kho = 'KC' AND thang = 11 AND nam = 2026 AND soluong = 100")));
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM dutru WHERE madv = 'K1' AND kho = 'KC' AND thang = 11 AND nam = 2026 AND soluong = 100"));
             Assert.Contains("chưa cấu hình kho cấp phát", canhBao);
         }
 
