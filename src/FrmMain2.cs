@@ -20,6 +20,8 @@ namespace LORDELIX.Diagnose.Forms
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Globalization;
+    using System.Threading;
     using System.Windows.Forms;
     using Utilities.Classes;
     using Utilities.Configuration.Forms;
@@ -171,6 +173,10 @@ namespace LORDELIX.Diagnose.Forms
             ClsDangNhap.MaBVBH = ClsThamSo.GetThamSo("mabvbh");
             this.objCauHinhCLS = new CauHinhCLSAdapter(ClsDangNhap.MaBVBH);
             this.objChiDinhCLS = new ChiDinhCLS(ClsDangNhap.MaBVBH);
+            // DataGridView của Mono đọc lại ô đã sửa theo văn hóa của luồng giao diện (bỏ qua FormatProvider): ngày trước tháng như ô hiện.
+            CultureInfo vanHoa = (CultureInfo)CultureInfo.CurrentCulture.Clone();
+            vanHoa.DateTimeFormat.ShortDatePattern = "dd/MM/yyyy";
+            Thread.CurrentThread.CurrentCulture = vanHoa;
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace LORDELIX.Diagnose.Tests
         private static DataRow Phim(DataTable bang) { return bang.Select("[Mã phim] = 'F1'").Single(); }
 
         [Fact]
-        public void NhapKhoVaXuatDieuVe_PhieuCuaThangLamViec_ThemDong()
+        public void NhapKhoVaXuatDieuVe_PhieuCuaThangLamViec_ThemDong_SuaNgay()
         {
             Ui.ChayDaDangNhap(NgayLV,
                 Ui.Chinh(m => { Ui.Bam(m, "bcNhapKho"); Ui.Bam(m, "bcXuatDieuVe"); }),
@@ -39,6 +39,9 @@ namespace LORDELIX.Diagnose.Tests
                 {
                     FrmNhapKho nhap = Ui.Con<FrmNhapKho>(m);
                     Assert.Equal(2, nhap.tblDuLieu.Rows.Count);
+                    // Ngày gõ trong ô như ô hiện, ngày trước tháng (văn hóa của lần chạy: tháng trước ngày).
+                    nhap.grdDuLieu.CurrentCell = nhap.grdDuLieu.Rows[0].Cells["ngay"];
+                    Ui.Go(nhap.grdDuLieu, "15/11/2026 08:00");
                     Ui.GoDong(nhap, "F2", "Phim 24x30", "Tấm", "50");
                     Ui.GoDong(nhap, "F3", "Phim 35x43", "Tấm", "20");
                     nhap.btnLuu.PerformClick();
@@ -57,6 +60,7 @@ namespace LORDELIX.Diagnose.Tests
                     xuat.btnLuu.PerformClick();
                 }),
                 Ui.DaLuu());
+            Assert.Equal(new DateTime(2026, 11, 15), Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F1' AND soluong = 7"));
             Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F2' AND soluong = 50 AND loai = 'N' AND madv = 'K1' AND taikhoan = 'admin'"));
             Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F3' AND tenphim = 'Phim 35x43' AND soluong = 20 AND loai = 'N' AND madv = 'K1'"));
             Assert.Equal(5m, Db.GiaTri("SELECT soluong FROM nhapxuat WHERE maphim = 'F2' AND loai = 'X'"));

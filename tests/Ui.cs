@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -58,13 +59,19 @@ namespace LORDELIX.Diagnose.Tests
             DataGridView grd = f.grdDuLieu;
             foreach (string g in giaTri)
             {
-                grd.BeginEdit(true);
-                grd.EditingControl.Text = g;
-                grd.EndEdit();
+                Go(grd, g);
                 DataGridViewColumn sau = grd.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DisplayIndex > grd.CurrentCell.OwningColumn.DisplayIndex)
                     .OrderBy(c => c.DisplayIndex).FirstOrDefault();
                 if (sau != null) grd.CurrentCell = grd.CurrentRow.Cells[sau.Index];
             }
+        }
+
+        /// <summary>Gõ một giá trị vào ô có con trỏ như người dùng: sửa bằng ô soạn của lưới rồi rời ô.</summary>
+        public static void Go(DataGridView grd, string giaTri)
+        {
+            grd.BeginEdit(true);
+            grd.EditingControl.Text = giaTri;
+            grd.EndEdit();
         }
 
         /// <summary>Thông báo đã lưu của cửa sổ lưới.</summary>
@@ -122,6 +129,9 @@ namespace LORDELIX.Diagnose.Tests
                 }
             };
             timer.Start();
+            // Chương trình chạy với văn hóa tháng trước ngày (như máy CI); văn hóa của luồng được trả lại sau đó.
+            CultureInfo vanHoa = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             try
             {
                 // Bỏ lệnh thoát còn lại của lần chạy trước trên luồng này (chương trình thật chỉ có một vòng lặp).
@@ -133,6 +143,7 @@ namespace LORDELIX.Diagnose.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                Thread.CurrentThread.CurrentCulture = vanHoa;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             }
             if (loi != null) throw new Exception("Lỗi trong bước chạy giao diện", loi);
