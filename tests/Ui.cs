@@ -55,7 +55,8 @@ namespace LORDELIX.Diagnose.Tests
         /// <summary>Thêm một dòng như người dùng: bấm "Thêm dòng", gõ từng giá trị vào ô có con trỏ rồi sang ô hiện kế tiếp (như Tab).</summary>
         public static void GoDong(LORDELIX.PublicCLS.Forms.FrmLuoi f, params string[] giaTri)
         {
-            TatCa<Button>(f).First(b => b.Text == "Thêm dòng" && b.Visible).PerformClick();
+            Xunit.Assert.True(f.btnThem.Visible);
+            f.btnThem.PerformClick();
             DataGridView grd = f.grdDuLieu;
             foreach (string g in giaTri)
             {
