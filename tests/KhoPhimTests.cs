@@ -42,6 +42,10 @@ namespace LORDELIX.Diagnose.Tests
                     // Ngày gõ trong ô như ô hiện, ngày trước tháng (văn hóa của lần chạy: tháng trước ngày).
                     nhap.grdDuLieu.CurrentCell = nhap.grdDuLieu.Rows[0].Cells["ngay"];
                     Ui.Go(nhap.grdDuLieu, "15/11/2026 08:00");
+                    // Ô ngày vào sửa rồi rời mà không đổi: dòng không bị ghi, nhật ký không tính là sửa.
+                    nhap.grdDuLieu.CurrentCell = nhap.grdDuLieu.Rows[1].Cells["ngay"];
+                    nhap.grdDuLieu.BeginEdit(true);
+                    nhap.grdDuLieu.EndEdit();
                     Ui.GoDong(nhap, "F2", "Phim 24x30", "Tấm", "50");
                     Ui.GoDong(nhap, "F3", "Phim 35x43", "Tấm", "20");
                     nhap.btnLuu.PerformClick();
@@ -60,6 +64,7 @@ namespace LORDELIX.Diagnose.Tests
                     xuat.btnLuu.PerformClick();
                 }),
                 Ui.DaLuu());
+            Assert.Equal(1, Db.Dem("SELECT count(*) FROM nhatky WHERE noidung LIKE 'Nhập kho phim: thêm 2, sửa 1, xóa 0%'"));
             Assert.Equal(new DateTime(2026, 11, 15), Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F1' AND soluong = 7"));
             Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F2' AND soluong = 50 AND loai = 'N' AND madv = 'K1' AND taikhoan = 'admin'"));
             Assert.Equal(NgayLV, Db.GiaTri("SELECT ngay FROM nhapxuat WHERE maphim = 'F3' AND tenphim = 'Phim 35x43' AND soluong = 20 AND loai = 'N' AND madv = 'K1'"));

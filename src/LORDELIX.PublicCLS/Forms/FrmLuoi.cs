@@ -178,7 +178,8 @@ namespace LORDELIX.PublicCLS.Forms
 
         /// <summary>
         /// Ghi các dòng thêm, sửa, xóa của lưới vào bảng theo khóa; cột rỗng của dòng mới để cơ sở dữ liệu
-        /// tự điền (mã tự tăng). Trả về nội dung nhật ký.
+        /// tự điền (mã tự tăng); dòng sửa mà không giá trị nào đổi (ô vào sửa rồi rời) không được ghi.
+        /// Trả về nội dung nhật ký.
         /// </summary>
         protected string LuuBang(string bang, params string[] khoa)
         {
@@ -202,7 +203,7 @@ namespace LORDELIX.PublicCLS.Forms
                             sql = "INSERT INTO " + bang + " (" + string.Join(", ", cot.Select(c => c.ColumnName)) + ") VALUES (" + string.Join(", ", cot.Select(c => p(dong[c]))) + ")";
                             them++;
                         }
-                        else if (dong.RowState == DataRowState.Modified)
+                        else if (dong.RowState == DataRowState.Modified && this.tblDuLieu.Columns.Cast<DataColumn>().Any(c => !dong[c].Equals(dong[c, DataRowVersion.Original])))
                         {
                             string gan = string.Join(", ", this.tblDuLieu.Columns.Cast<DataColumn>().Select(c => c.ColumnName + " = " + p(dong[c])));
                             sql = "UPDATE " + bang + " SET " + gan + " WHERE " + dieuKien();
