@@ -845,12 +845,13 @@ namespace LORDELIX.Diagnose.Forms
                         }
                     }
                 }
-                // The main form is disposed and closed here, yet the method continues to the
+                // The main form is disposed and closed here, and the method stops before the
                 // configuration check below.
                 this.Dispose(true);
                 this.Close();
+                return;
             }
-            // This check runs after both login outcomes. An empty service, room or workstation
+            // This check runs after a successful login. An empty service, room or workstation
             // name shows the warning and disables the panel through disPanel(false).
             if (ClsCauHinhMay.Madv.Equals("") || ClsCauHinhMay.Maphong.Equals("") || ClsCauHinhMay.Tenmay.Equals(""))
             {

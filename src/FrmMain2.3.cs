@@ -42,7 +42,10 @@ namespace LORDELIX.Diagnose.Forms
                 objFrmStatus.Close();
             }
             else
+            {
+                Cursor = Cursors.Default;
                 MsgBoxAdv.Information(LORDELIX.Diagnose.Resources.Info.NotConfig);
+            }
         }
 
         /// <summary>
@@ -131,7 +134,10 @@ namespace LORDELIX.Diagnose.Forms
                 objFrmStatus.Close();
             }
             else
+            {
+                Cursor = Cursors.Default;
                 MsgBoxAdv.Information(LORDELIX.Diagnose.Resources.Info.NotConfig);
+            }
         }
 
         /// <summary>
@@ -163,7 +169,10 @@ namespace LORDELIX.Diagnose.Forms
                 objFrmStatus.Close();
             }
             else
+            {
+                Cursor = Cursors.Default;
                 MsgBoxAdv.Information(LORDELIX.Diagnose.Resources.Info.NotConfig);
+            }
         }
 
         /// <summary>
@@ -193,7 +202,10 @@ namespace LORDELIX.Diagnose.Forms
                 objFrmStatus.Close();
             }
             else
+            {
+                Cursor = Cursors.Default;
                 MsgBoxAdv.Information(LORDELIX.Diagnose.Resources.Info.NotConfig);
+            }
         }
 
         /// <summary>
@@ -217,7 +229,10 @@ namespace LORDELIX.Diagnose.Forms
                 objFrmStatus.Close();
             }
             else
+            {
+                Cursor = Cursors.Default;
                 MsgBoxAdv.Information(LORDELIX.Diagnose.Resources.Info.NotConfig);
+            }
         }
 
         /// <summary>

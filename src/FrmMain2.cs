@@ -438,14 +438,14 @@ namespace LORDELIX.Diagnose.Forms
                     break;
 
                 case "dcKetThuc":
-                    // On this exit path the temp folder is cleared and the duty record closed
-                    // before confirmation, so both happen even if the user then cancels.
+                    // On this exit path the temp folder is cleared before confirmation, so it
+                    // happens even if the user then cancels; the duty record is closed only on exit.
                     this.deleteTempImage();
-                    // Đóng lịch trực
-                    this.closeLichTruc();
 
                     if (MsgBoxAdv.Confirm(LORDELIX.Diagnose.Resources.Info.ThongBao, LORDELIX.Diagnose.Resources.Info.QuestionExit))
                     {
+                        // Đóng lịch trực
+                        this.closeLichTruc();
                         foreach (System.Windows.Forms.Form form in base.MdiChildren)
                         {
                             if (!form.IsDisposed && (form != null))

@@ -182,7 +182,7 @@ namespace LORDELIX.Diagnose.Tests
         }
 
         [Fact]
-        public void KetThuc_XoaThuMucCapture_DongLichTruc_TraLoiKhongThiVanChay()
+        public void KetThuc_XoaThuMucCapture_TraLoiKhongThiVanChayVaGiuLichTruc_CoThiDongLichTruc()
         {
             Db.CauHinhMay("XQ");
             string capture = Path.Combine(Application.StartupPath, "capture");
@@ -196,11 +196,12 @@ namespace LORDELIX.Diagnose.Tests
                 {
                     Assert.False(main.IsDisposed);
                     Assert.False(Directory.Exists(capture));
-                    Assert.Equal(0, Db.Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
-                    main.Close();
+                    Assert.Equal(1, Db.Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
+                    Ui.BamMenu(main, "dcKetThuc");
                 }),
                 Ui.TraLoi(true));
             Assert.True(main.IsDisposed);
+            Assert.Equal(0, Db.Dem("SELECT count(*) FROM lichtruc WHERE ketthuc IS NULL"));
         }
 
         [Fact]

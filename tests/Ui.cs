@@ -135,8 +135,16 @@ namespace LORDELIX.Diagnose.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             try
             {
-                // Bỏ lệnh thoát còn lại của lần chạy trước trên luồng này (chương trình thật chỉ có một vòng lặp).
+                // Bỏ lệnh thoát còn lại của lần chạy trước trên luồng này (chương trình thật chỉ có một vòng lặp):
+                // DoEvents của Mono để lại WM_QUIT, một hộp thoại ẩn nhận nó (hoặc tự đóng).
                 Application.DoEvents();
+                using (Form an = new Form { ShowInTaskbar = false, Opacity = 0 })
+                using (var dong = new System.Windows.Forms.Timer { Interval = 20 })
+                {
+                    dong.Tick += (s, e) => an.Close();
+                    an.Shown += (s, e) => dong.Start();
+                    an.ShowDialog();
+                }
                 main = tao();
                 Application.Run(main);
             }
