@@ -24,29 +24,29 @@ namespace LORDELIX.Diagnose.Forms
         /// </summary>
         private void dangNhap()
         {
-            Form formDangNhap;
+            FrmDangNhap formDangNhap;
             formDangNhap = new FrmDangNhap(VisualStyle.Office2007, FrmCauHinhMay.HopitalModule.DIAGNOSE);
             formDangNhap.ShowDialog(this);
             // Everything inside this branch depends on a successful login. The rights flags read
             // here are used by the admin check near the end of the method.
-            if (((FrmDangNhap)formDangNhap).Login)
+            if (formDangNhap.Login)
             {
-                ClsDangNhap.QuyenAdmin = ((FrmDangNhap)formDangNhap).qAdmin;
-                ClsDangNhap.QuyenUserInAdminGroup = ((FrmDangNhap)formDangNhap).UserInAdminGroup;
-                ClsDangNhap.NgayLV = ((FrmDangNhap)formDangNhap).NgayLV;
+                ClsDangNhap.QuyenAdmin = formDangNhap.qAdmin;
+                ClsDangNhap.QuyenUserInAdminGroup = formDangNhap.UserInAdminGroup;
+                ClsDangNhap.NgayLV = formDangNhap.NgayLV;
 
-                ClsDangNhap.ThangLV = ((FrmDangNhap)formDangNhap).strThangNam;
-                ClsDangNhap.Taikhoan = ((FrmDangNhap)formDangNhap).strUserName;
+                ClsDangNhap.ThangLV = formDangNhap.strThangNam;
+                ClsDangNhap.Taikhoan = formDangNhap.strUserName;
 
-                ClsDangNhap.ThangKT = ((FrmDangNhap)formDangNhap).strThangKT;
-                ClsDangNhap.NamKT = ((FrmDangNhap)formDangNhap).strNamKT;
-                ClsDangNhap.QuyenAdmin = ((FrmDangNhap)formDangNhap).qAdmin;
-                ClsDangNhap.QuyenFull = ((FrmDangNhap)formDangNhap).qFullControl;
-                ClsDangNhap.QuyenNhap = ((FrmDangNhap)formDangNhap).qNhap;
-                ClsDangNhap.QuyenXuat = ((FrmDangNhap)formDangNhap).qXuat;
-                ClsDangNhap.QuyenXem = ((FrmDangNhap)formDangNhap).qXem;
-                ClsDangNhap.QuyenSua = ((FrmDangNhap)formDangNhap).qChinh;
-                ClsDangNhap.QuyenXoa = ((FrmDangNhap)formDangNhap).qXoa;
+                ClsDangNhap.ThangKT = formDangNhap.strThangKT;
+                ClsDangNhap.NamKT = formDangNhap.strNamKT;
+                ClsDangNhap.QuyenAdmin = formDangNhap.qAdmin;
+                ClsDangNhap.QuyenFull = formDangNhap.qFullControl;
+                ClsDangNhap.QuyenNhap = formDangNhap.qNhap;
+                ClsDangNhap.QuyenXuat = formDangNhap.qXuat;
+                ClsDangNhap.QuyenXem = formDangNhap.qXem;
+                ClsDangNhap.QuyenSua = formDangNhap.qChinh;
+                ClsDangNhap.QuyenXoa = formDangNhap.qXoa;
                 string timKiemHo = "";
                 string timKiemTen = "";
                 try
@@ -784,7 +784,7 @@ namespace LORDELIX.Diagnose.Forms
                 }
 
                 //neu la admin  full control thì mở Quản trị
-                if ((ClsDangNhap.QuyenAdmin == true || ((FrmDangNhap)formDangNhap).UserInAdminGroup == true || ClsDangNhap.Taikhoan.Trim().ToUpper().Equals("ADMIN")) || ((FrmDangNhap)formDangNhap).qFullControl)
+                if ((ClsDangNhap.QuyenAdmin == true || formDangNhap.UserInAdminGroup == true || ClsDangNhap.Taikhoan.Trim().ToUpper().Equals("ADMIN")) || formDangNhap.qFullControl)
                 {
                     bcCapNhatCauTruc.Enabled = true;
                     
@@ -802,7 +802,7 @@ namespace LORDELIX.Diagnose.Forms
                     // neither in the admin group nor the "ADMIN" account, lose the rights, machine
                     // and data configuration items again. They keep the structure, stock, CLS,
                     // ultrasound, mammography and bone density items.
-                    if (!((FrmDangNhap)formDangNhap).UserInAdminGroup && !ClsDangNhap.Taikhoan.Trim().ToUpper().Equals("ADMIN"))
+                    if (!formDangNhap.UserInAdminGroup && !ClsDangNhap.Taikhoan.Trim().ToUpper().Equals("ADMIN"))
                     {
                       
                         dcPhanQuyen.Enabled = false;

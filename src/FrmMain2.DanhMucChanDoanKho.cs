@@ -248,7 +248,7 @@ namespace LORDELIX.Diagnose.Forms
             // "" becomes "0" and gives 0, and "7" becomes "07" and gives 7. A leading minus such
             // as "-1" becomes "0-1", which does not parse, so the warning path is taken.
             try { _homtruoc = Decimal.Parse("0" + ClsDangNhap.haHomTruoc); }
-            catch { MsgBoxAdv.Warning("Tham số ha.homtruoc có giá trị không hợp lệ." + "\n\n" + "Vui lòng kiểm tra lại!"); return; ;}
+            catch { MsgBoxAdv.Warning("Tham số ha.homtruoc có giá trị không hợp lệ." + "\n\n" + "Vui lòng kiểm tra lại!"); return; }
             // Values from 0 up to 30 are accepted; 31 or any fractional value above 30 stops the
             // command before any window opens.
             if (_homtruoc> 30)

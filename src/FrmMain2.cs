@@ -321,8 +321,8 @@ namespace LORDELIX.Diagnose.Forms
                                     this.objLichTruc.lichtruc.Ngaytruc = ClsDangNhap.NgayLV;
                                     // Boolean rights are stored as decimal flags, 1 for true and 0
                                     // for false.
-                                    this.objLichTruc.lichtruc.Duockham = (decimal)(ClsDangNhap.DuocKham ? 1 : 0);
-                                    this.objLichTruc.lichtruc.Thuchien = (decimal)(ClsDangNhap.ThucHien ? 1 : 0);
+                                    this.objLichTruc.lichtruc.Duockham = ClsDangNhap.DuocKham ? 1 : 0;
+                                    this.objLichTruc.lichtruc.Thuchien = ClsDangNhap.ThucHien ? 1 : 0;
 
                                     this.objLichTruc.Add();
 
