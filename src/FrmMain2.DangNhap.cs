@@ -4,14 +4,8 @@ namespace LORDELIX.Diagnose.Forms
     using System.Data;
     using System.Windows.Forms;
     using LibraryApp;
-    using LORDELIX.DALCLS;
-    using System.Runtime.InteropServices;
-    using System.Reflection;
     using Utilities.Classes;
     using BLLCLS = BLLCLS;
-    using DevExpress.XtraBars.Docking2010.Customization;
-    using DevExpress.XtraBars;
-    using LORDELIX.DALCLS.Entity;
     using Janus.Windows.Common;
     using MessageBoxAdv;
 

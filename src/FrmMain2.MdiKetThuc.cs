@@ -1,7 +1,5 @@
-using LORDELIX.PublicCLS.Classes;
 using System;
 using System.Windows.Forms;
-using Utilities;
 using Utilities.Classes;
 using Utilities.Configuration.Forms;
 

@@ -1,33 +1,21 @@
 namespace LORDELIX.Diagnose.Forms
 {
-    using DataHelper;
     using DataHelper.Adapter;
     using DataHelper.Configuration;
     using LORDELIX.BLLCLS;
-    using LORDELIX.PublicCLS.Classes;
     using LORDELIX.PublicCLS.Forms;
     using Janus.Windows.Ribbon;
-    using Janus.Windows.UI;
     using Janus.Windows.UI.Dock;
     using LibraryApp;
     using License;
     using MessageBoxAdv;
     using Role;
-    using Statistics.Books.Forms;
-    using Statistics.Forms.Diagnose;
-    using Statistics.Forms.Diagnose.Warehouse;
-    using Statistics.Forms.Laboratory.Warehouse;
     using System;
-    using System.ComponentModel;
     using System.Data;
     using System.Globalization;
     using System.Threading;
     using System.Windows.Forms;
     using Utilities.Classes;
-    using Utilities.Configuration.Forms;
-    using Utilities.Executable.Forms;
-    using Utilities.Executable.Forms.Diagnose;
-    using Utilities.Forms.Subclinical.Diagnose;
     using System = global::System;
 
     public partial class FrmMain2 : Form

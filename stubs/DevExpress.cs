@@ -46,11 +46,6 @@ namespace DevExpress.XtraBars
     public class BarHeaderItem : BarItem { }
 }
 
-namespace DevExpress.XtraBars.Docking2010.Customization
-{
-    public class FlyoutDialog { }
-}
-
 namespace DevExpress.XtraBars.Docking2010.Views
 {
     public class BaseView : Component, ISupportInitialize

@@ -13,12 +13,6 @@ namespace Janus.Windows.Common
     public enum VisualStyle { Standard, Office2003, Office2007, Office2010 }
 }
 
-namespace Janus.Windows.UI
-{
-    // FrmMain2 imports this namespace; the program uses nothing of it directly.
-    public enum InheritableBoolean { Default, True, False }
-}
-
 namespace Janus.Windows.Ribbon
 {
     public delegate void CommandEventHandler(object sender, CommandEventArgs e);

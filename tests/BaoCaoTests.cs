@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using LORDELIX.PublicCLS.Forms;
 using Xunit;
 

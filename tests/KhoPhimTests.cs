@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LORDELIX.Diagnose.Forms;
 using Statistics.Forms.Diagnose.Warehouse;
 using Statistics.Forms.Laboratory.Warehouse;
 using Utilities.Forms.Subclinical.Diagnose;

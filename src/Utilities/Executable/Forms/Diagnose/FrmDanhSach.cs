@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DataHelper;
 using LORDELIX.PublicCLS.Forms;
-using MessageBoxAdv;
 using Utilities.Classes;
 
 namespace Utilities.Executable.Forms.Diagnose
