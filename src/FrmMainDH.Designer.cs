@@ -14,7 +14,7 @@ namespace LORDELIX.Diagnose.Forms
 
         private Utilities.Executable.Forms.FrmDSBacSi objFrmDSBacSi;
 
-        private void barButtonItem13_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bbTienIch_ChonNhanVienTH_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Chọn nhân viên thực hiện: như lệnh chọn nhân viên chẩn đoán của FrmMain2.
             if (objFrmDSBacSi == null || objFrmDSBacSi.IsDisposed)
@@ -400,7 +400,7 @@ namespace LORDELIX.Diagnose.Forms
             this.bbTienIch_ChonNhanVienTH.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("bbTienIch_ChonNhanVienTH.ImageOptions.Image")));
             this.bbTienIch_ChonNhanVienTH.Name = "bbTienIch_ChonNhanVienTH";
             this.bbTienIch_ChonNhanVienTH.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            this.bbTienIch_ChonNhanVienTH.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick);
+            this.bbTienIch_ChonNhanVienTH.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbTienIch_ChonNhanVienTH_ItemClick);
             // 
             // bbHeThong_PhanQuyen
             // 
