@@ -5,7 +5,6 @@ namespace LORDELIX.Diagnose.Forms
     using System.Windows.Forms;
     using LibraryApp;
     using Utilities.Classes;
-    using BLLCLS = BLLCLS;
     using Janus.Windows.Common;
     using MessageBoxAdv;
 
