@@ -154,7 +154,7 @@ namespace LORDELIX.Diagnose.Forms
                 // from it and, when GetSystem returns "---", adds the key with its default value.
                 // It then reloads the table so that both this value and later lookups see the new
                 // row.
-                DataTable tblSystem = new DataTable();
+                DataTable tblSystem;
                 BLLCLS.System sysBLL = new BLLCLS.System();
                 tblSystem = sysBLL.GetData();
                 // These calls use false and the numbers 3, 4 and 5 as given. They run before any
@@ -176,7 +176,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("thu1lan", "Bệnh nhân đóng tiền viện phí mới thực hiện được CLS. Giá trị: 0: Không bắt buộc đóng tiền, 1: Bắt buộc đóng tiền.", "1", "0", "0");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         // After a reload, the table is keyed on tents plus module, the same pair
                         // GetSystem uses to look up a setting. The first table read at the top is
@@ -197,7 +196,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("bhytthuchenhlech", "Bệnh nhân BHYT có thu chênh lệch/BHYT không thanh khi thực hiện CLS. Giá trị: 1 (mặc định): Bắt đóng tiền trước khi thực hiện; 0: Không bắt buộc đóng tiền; 2: Không bắt buộc (có cảnh báo tùy chọn).", "1", "1", "0");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.BHYTThuChenhLech = objClsCommon.GetSystem(tblSystem, "bhytthuchenhlech", 0);
@@ -216,7 +214,6 @@ namespace LORDELIX.Diagnose.Forms
                         // Reports use this value as it is stored.
                         sysBLL.Add("tuden", "Tiêu đề \"TỰ ĐẾN\" trong các phiếu kết quả CLS trường hợp các bệnh nhân có làm CLS được chỉ định tự do. Mặc định là từ \"TỰ ĐẾN\"", "TỰ ĐẾN", "0", "0");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.TuDen = objClsCommon.GetSystem(tblSystem, "tuden", 0);
@@ -237,7 +234,6 @@ namespace LORDELIX.Diagnose.Forms
                         // module 0.
                         sysBLL.Add("ha.sudungchitietmtbl", "Sử dụng chi tiết mô tả bệnh lý. Giá trị: 0: Không sử dụng, 1: sử dụng", "1", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haSuDungChiTietMTBL = objClsCommon.GetSystem(tblSystem, "ha.sudungchitietmtbl", 7);
@@ -255,7 +251,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.xq.tieudebsck", "Tiêu đề mặc định \"BÁC SĨ CHUYÊN KHOA\" của phiếu XQ. Giá trị: (mặc định) giá trị \"BÁC SĨ CHUYÊN KHOA\", ngược lại có nhập giá trị sẽ lấy giá trị nhập", "BÁC SĨ CHUYÊN KHOA", "0", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haXQTieuDeBSCK = objClsCommon.GetSystem(tblSystem, "ha.xq.tieudebsck", 7);
@@ -274,7 +269,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.ngaygioin", "Hiển thị ngày giờ in trên các phiếu của module Diagnose. Giá trị ==> 0: Không hiển thị; 1: Hiển thị (mặc định).", "1", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haNgayGioIn = objClsCommon.GetSystem(tblSystem, "ha.ngaygioin", 7);
@@ -294,7 +288,6 @@ namespace LORDELIX.Diagnose.Forms
                         // enforces that range.
                         sysBLL.Add("ha.homtruoc", "Lấy danh sách bệnh nhân ngày trước. Giá trị: 1 (mặc định lấy 1 ngày). Lưu ý: giá trị phải >= 0 và <= 30 ", "1", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haHomTruoc = objClsCommon.GetSystem(tblSystem, "ha.homtruoc", 7);
@@ -315,7 +308,6 @@ namespace LORDELIX.Diagnose.Forms
                         // colon.
                         sysBLL.Add("ha.taikhoan", "Tài khoản chứng thực thư mục lưu trữ hình ảnh (bắt buộc phải có mật khẩu), cú pháp: <tài khoản>:<mật khẩu>. Ví dụ: user:123, tài khoản: user, mật khẩu: 123", "", "0", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haTaiKhoan = objClsCommon.GetSystem(tblSystem, "ha.taikhoan", 7);
@@ -333,7 +325,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieucn", "Phiếu kết quả Chức năng hô hấp. Giá trị: 0 (mặc định): Phiếu chuẩn (26/BV-01) A5 (In ngang); 1: Không chuẩn A5 (In đứng); 2: Không chuẩn A4 (In đứng)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuCN = objClsCommon.GetSystem(tblSystem, "ha.phieucn", 7);
@@ -351,7 +342,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieuxuong", "Phiếu kết quả Đo mật độ xương. Giá trị: 2 (mặc định): A4 (In đứng); 1: A5 (In đứng)", "2", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuXuong = objClsCommon.GetSystem(tblSystem, "ha.phieuxuong", 7);
@@ -369,7 +359,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieusa", "Phiếu kết quả Siêu âm (0 : In giấy đứng, 1 : In giấy ngang)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuSA = objClsCommon.GetSystem(tblSystem, "ha.phieusa", 7);
@@ -393,7 +382,6 @@ namespace LORDELIX.Diagnose.Forms
                                                  "\n- 2: In đứng kéo lụa header (bỏ phần header); " +
                                                  "\n- 3: In đứng (không có chữ ký bác sĩ chỉ định).", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuMO = objClsCommon.GetSystem(tblSystem, "ha.phieumo", 7);
@@ -411,7 +399,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.chukymo", "BV sử dụng chữ ký điện tử cho phiếu Monitor (1: sử dụng, 0: không).", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haChuKyMO = objClsCommon.GetSystem(tblSystem, "ha.chukymo", 7);
@@ -429,7 +416,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieuns", "Phiếu kết quả Nội soi (0 : In giấy đứng, 1 : In giấy ngang)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuNS = objClsCommon.GetSystem(tblSystem, "ha.phieuns", 7);
@@ -450,7 +436,6 @@ namespace LORDELIX.Diagnose.Forms
                                                      "\n - 0 : Phiếu không chuẩn." +
                                                      "\n - 1 : Phiếu chuẩn.", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuNS_TMH = objClsCommon.GetSystem(tblSystem, "ha.phieuns_tmh", 7);
@@ -473,7 +458,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.sudungstt", "Sử dụng chức năng lấy số thứ tự theo phòng. Giá trị: (mặc định) 0: không sử dụng, 1: có sử dụng chức năng lấy số.", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haSuDungSTT = objClsCommon.GetSystem(tblSystem, "ha.sudungstt", 7);
@@ -491,7 +475,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.chukycn", "Sử dụng chữ ký điện tử cho phiếu CN. Giá trị: (mặc định) 0: không sử dụng, 1: có sử dụng.", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haChuKyCN = objClsCommon.GetSystem(tblSystem, "ha.chukycn", 7);
@@ -509,7 +492,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.chukymri", "Sử dụng chữ ký điện tử cho phiếu cộng hưởng từ (MRI). Giá trị: (mặc định) 0: không sử dụng, 1: có sử dụng.", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haChuKyMRI = objClsCommon.GetSystem(tblSystem, "ha.chukymri", 7);
@@ -527,7 +509,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.sudungmotabenhly", "Sử dụng mô tả bệnh lý. Giá trị: (mặc định) 1: sử dụng, 0: không sử dụng.", "1", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haSuDungMotaBenhly = objClsCommon.GetSystem(tblSystem, "ha.sudungmotabenhly", 7);
@@ -545,7 +526,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieulhn", "Phiếu kết quả Điện não. Giá trị: 0: A4, 1: A5; 2: A4 (Không có chữ ký bác sĩ chỉ định)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuLHN = objClsCommon.GetSystem(tblSystem, "ha.phieulhn", 7);
@@ -563,7 +543,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.chukylhn", "BV sử dụng chữ ký điện tử cho phiếu lưu huyết não (1: sử dụng, 0: không)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haChuKyLHN = objClsCommon.GetSystem(tblSystem, "ha.chukylhn", 7);
@@ -646,7 +625,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.xq.soluongphim", "Phim XQ chấp nhận số lượng 0. Lưu ý: chỉ áp dụng đối với tham số ha.khophimxq = 1. 0: Không chấp nhận giá trị 0, 1: Chấp nhận giá trị 0.", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haSoLuongPhim = objClsCommon.GetSystem(tblSystem, "ha.xq.soluongphim", 7);
@@ -665,7 +643,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("bhytthu1lan", "Bệnh nhân BHYT có phát sinh % cùng chi trả phải đóng tiền viện phí. Giá trị: 0: Không bắt buộc đóng tiền (có cảnh báo), 1: Bắt buộc đóng tiền.", "0", "1", "0");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.BHYTThu1LAN = objClsCommon.GetSystem(tblSystem, "bhytthu1lan", 0);
@@ -683,7 +660,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.chukycct", "BV sử dụng chữ ký điện tử cho phiếu chụp CT (1: sử dụng, 0: không)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haChuKyCCT = objClsCommon.GetSystem(tblSystem, "ha.chukycct", 7);
@@ -701,7 +677,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieucct", "Phiếu kết quả CCT. Giá trị: 0: A4, 1: A5", "1", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuCCT = objClsCommon.GetSystem(tblSystem, "ha.phieucct", 7);
@@ -719,7 +694,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.phieumri", "Phiếu kết quả cộng hưởng từ (MRI). Giá trị: 0 : In đứng (mẫu chuẩn 21/BV-01); 1: In đứng (không có chữ ký bác sĩ chỉ định)", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haPhieuMRI = objClsCommon.GetSystem(tblSystem, "ha.phieumri", 7);
@@ -737,7 +711,6 @@ namespace LORDELIX.Diagnose.Forms
                     {
                         sysBLL.Add("ha.khophimxq", "Sử dụng kho phim X-Quang. Giá trị: 0: Không sử dụng, 1: sử dụng", "0", "1", "7");
 
-                        tblSystem = new DataTable();
                         tblSystem = sysBLL.GetData();
                         objClsCommon.SetPrimaryKey(tblSystem, "tents", "module");
                         ClsDangNhap.haKhoPhimXQ = objClsCommon.GetSystem(tblSystem, "ha.khophimxq", 7);
