@@ -157,8 +157,8 @@ namespace LORDELIX.Diagnose.Forms
                 DataTable tblSystem;
                 BLLCLS.System sysBLL = new BLLCLS.System();
                 tblSystem = sysBLL.GetData();
-                // These calls use false and the numbers 3, 4 and 5 as given. They run before any
-                // setting is read, and nothing here catches their exceptions.
+                // These calls run before any setting is read, and nothing here catches their
+                // exceptions.
                 objCauHinhSA.CreateTableCauHinhSATim(false);
                 objCauHinhSA.CreateDataCauHinhSATim(3, false);
                 objCauHinhSA.CreateDataCauHinhSATim(4, false);

@@ -458,7 +458,6 @@ namespace LORDELIX.Diagnose.Forms
             if (objFrmLuotChiDinhKhoa == null || objFrmLuotChiDinhKhoa.IsDisposed)
             {
                 objFrmStatus.ShowForm();//Hiện From thông báo
-                // The leading 0 is passed through unchanged as the first constructor argument.
                 objFrmLuotChiDinhKhoa = new Statistics.Forms.Diagnose.FrmLuotChiDinhKhoa(0, ClsDangNhap.ThangKT, ClsDangNhap.NamKT, ClsDangNhap.NgayLV, ClsCauHinhMay.Tenmay, ClsSystemInfo.TenSYT, ClsSystemInfo.TenBV, ClsCauHinhMay.Tendv, ClsDangNhap.MaBVBH, ClsSystemInfo.BLicense);
             }
             objFrmLuotChiDinhKhoa.MdiParent = this;
